@@ -1,0 +1,745 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Data.OleDb;
+
+public sealed partial class MainForm : Form
+{
+	/// <summary>
+	/// Fills the day's appointment labels for the date picked on the calendar. Each row is matched
+	/// to one label by comparing one column against a fixed value per label. Matching rows fill
+	/// that label's text, Tag and ForeColor. Rows that match no value are read and skipped. Any
+	/// exception ends the whole load and is only logged, so the caller never sees a failure.
+	/// </summary>
+	void LoadEventsForSelectedDate() //randevuları listele
+	{
+		try
+		{
+			// This runs before the connection opens and before any row is read. Labels whose slot
+			// has no row for the chosen day are therefore left as this call leaves them, not as
+			// the previous day's load left them.
+			InitializeLabelControls();
+			OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+			baglanti.Open();
+			OleDbDataReader RD;
+			// The date goes into the command text as ToShortDateString, which follows the current
+			// culture's short date pattern. The same day can become different text on machines
+			// with different regional settings, so the stored dates must match that format for
+			// rows to be found.
+			string ss = StringTable.hb(2011257482) + dateCalendar.SelectionRange.Start.ToShortDateString() + StringTable.hb(2011257252);
+			// The command text is AppState.dr followed by the date filter built above, so the
+			// filter only works if AppState.dr ends where that filter can follow it.
+			OleDbCommand komut = new OleDbCommand(AppState.dr + ss, baglanti);
+			RD = komut.ExecuteReader();
+			// One Color variable per slot. Each is only used to carry the parsed colour to its own
+			// label's ForeColor.
+			Color nm, renk1, renk2, renk3, renk4, renk5, renk6, renk7, renk8, renk9, renk10, renk11, renk12, renk13, renk14, renk15, renk16, renk17, renk18, renk19, renk20, renk21, renk22, renk23, renk24, renk25, renk26, renk27, renk28, renk29, renk30, renk31, renk32, renk33, renk34, renk35, renk36, renk37, renk38, renk39, renk40, renk41, renk42, renk43, renk44, renk45, renk46, renk47, renk48, renk49, renk50, renk51, renk52, renk53, renk54, renk55;
+			// Rows are handled in the order the reader returns them. If two rows share the same
+			// slot value, the later row overwrites the earlier one's text, Tag and colour, so only
+			// the last one stays visible.
+			while (RD.Read())
+			{
+				// All blocks compare the same column's text, read again on every test, against a
+				// different constant. A null column reads as an empty string through ToString, so
+				// such a row only lands in a slot whose constant is empty.
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011256952))
+				{
+					// The label text is three columns joined by the same separator. A null column
+					// adds an empty piece and leaves the separators in place.
+					card01Label4.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					// The row's id is kept in Tag as a string, so code reading it back must
+					// convert it. This is set before the colour is parsed, so a bad colour value
+					// still leaves the new Tag and text on this label.
+					card01Label4.Tag = RD[StringTable.hb(2011256890)].ToString();
+					// The colour is a fixed prefix plus the stored column value, parsed by
+					// ColorTranslator.FromHtml. A value it cannot parse throws, jumps to the
+					// catch, and stops every later row from being shown.
+					nm = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card01Label4.ForeColor = nm;
+					// The replacement runs before the length check, so the 90-character limit
+					// applies to the text as it will be shown.
+					card01Label4.Text = card01Label4.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					// Texts longer than 90 characters are cut to their first 89 characters, and a
+					// fixed suffix is appended. For example, a 120-character text becomes
+					// characters 0 to 88 plus the suffix. A text of exactly 90 characters is left
+					// whole.
+					if (card01Label4.Text.Length > 90)
+					{
+						card01Label4.Text = card01Label4.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				else if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011256844))
+				{
+					card01Label7.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card01Label7.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk1 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card01Label7.ForeColor = renk1;
+					card01Label7.Text = card01Label7.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card01Label7.Text.Length > 90)
+					{
+						card01Label7.Text = card01Label7.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				// From here on, each block repeats the same steps for a different slot constant
+				// and label: join the text, store the id in Tag, parse and apply the colour,
+				// replace, then cut at 90 characters. A change to one block has to be made in
+				// every block to keep the slots consistent.
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257080))
+				{
+					card01Label9.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card01Label9.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk2 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card01Label9.ForeColor = renk2;
+					card01Label9.Text = card01Label9.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card01Label9.Text.Length > 90)
+					{
+						card01Label9.Text = card01Label9.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257076))
+				{
+					card01Label8.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card01Label8.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk3 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card01Label8.ForeColor = renk3;
+					card01Label8.Text = card01Label8.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card01Label8.Text.Length > 90)
+					{
+						card01Label8.Text = card01Label8.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257056))
+				{
+					card07Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card07Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk4 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card07Label6.ForeColor = renk4;
+					card07Label6.Text = card07Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card07Label6.Text.Length > 90)
+					{
+						card07Label6.Text = card07Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257052))
+				{
+					card07Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card07Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk5 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card07Label5.ForeColor = renk5;
+					card07Label5.Text = card07Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card07Label5.Text.Length > 90)
+					{
+						card07Label5.Text = card07Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257032))
+				{
+					card07Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card07Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk6 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card07Label2.ForeColor = renk6;
+					card07Label2.Text = card07Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card07Label2.Text.Length > 90)
+					{
+						card07Label2.Text = card07Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257028))
+				{
+					card07Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card07Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk7 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card07Label1.ForeColor = renk7;
+					card07Label1.Text = card07Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card07Label1.Text.Length > 90)
+					{
+						card07Label1.Text = card07Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257008))
+				{
+					card06Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card06Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk8 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card06Label6.ForeColor = renk8;
+					card06Label6.Text = card06Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card06Label6.Text.Length > 90)
+					{
+						card06Label6.Text = card06Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011257004))
+				{
+					card06Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card06Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk9 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card06Label5.ForeColor = renk9;
+					card06Label5.Text = card06Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card06Label5.Text.Length > 90)
+					{
+						card06Label5.Text = card06Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011256984))
+				{
+					card06Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card06Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk10 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card06Label2.ForeColor = renk10;
+					card06Label2.Text = card06Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card06Label2.Text.Length > 90)
+					{
+						card06Label2.Text = card06Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011256980))
+				{
+					card06Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card06Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk11 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card06Label1.ForeColor = renk11;
+					card06Label1.Text = card06Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card06Label1.Text.Length > 90)
+					{
+						card06Label1.Text = card06Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011256960))
+				{
+					card05Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card05Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk12 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card05Label6.ForeColor = renk12;
+					card05Label6.Text = card05Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card05Label6.Text.Length > 90)
+					{
+						card05Label6.Text = card05Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258748))
+				{
+					card05Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card05Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk13 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card05Label5.ForeColor = renk13;
+					card05Label5.Text = card05Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card05Label5.Text.Length > 90)
+					{
+						card05Label5.Text = card05Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258728))
+				{
+					card05Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card05Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk14 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card05Label2.ForeColor = renk14;
+					card05Label2.Text = card05Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card05Label2.Text.Length > 90)
+					{
+						card05Label2.Text = card05Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258724))
+				{
+					card05Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card05Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk15 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card05Label1.ForeColor = renk15;
+					card05Label1.Text = card05Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card05Label1.Text.Length > 90)
+					{
+						card05Label1.Text = card05Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258704))
+				{
+					card04Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card04Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk16 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card04Label6.ForeColor = renk16;
+					card04Label6.Text = card04Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card04Label6.Text.Length > 90)
+					{
+						card04Label6.Text = card04Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258700))
+				{
+					card04Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card04Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk17 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card04Label5.ForeColor = renk17;
+					card04Label5.Text = card04Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card04Label5.Text.Length > 90)
+					{
+						card04Label5.Text = card04Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258680))
+				{
+					card04Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card04Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk18 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card04Label2.ForeColor = renk18;
+					card04Label2.Text = card04Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card04Label2.Text.Length > 90)
+					{
+						card04Label2.Text = card04Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258676))
+				{
+					card04Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card04Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk19 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card04Label1.ForeColor = renk19;
+					card04Label1.Text = card04Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card04Label1.Text.Length > 90)
+					{
+						card04Label1.Text = card04Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258656))
+				{
+					card03Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card03Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk20 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card03Label6.ForeColor = renk20;
+					card03Label6.Text = card03Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card03Label6.Text.Length > 90)
+					{
+						card03Label6.Text = card03Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258652))
+				{
+					card03Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card03Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk21 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card03Label5.ForeColor = renk21;
+					card03Label5.Text = card03Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card03Label5.Text.Length > 90)
+					{
+						card03Label5.Text = card03Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258632))
+				{
+					card03Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card03Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk22 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card03Label2.ForeColor = renk22;
+					card03Label2.Text = card03Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card03Label2.Text.Length > 90)
+					{
+						card03Label2.Text = card03Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258628))
+				{
+					card03Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card03Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk23 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card03Label1.ForeColor = renk23;
+					card03Label1.Text = card03Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card03Label1.Text.Length > 90)
+					{
+						card03Label1.Text = card03Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258864))
+				{
+					card02Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card02Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk24 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card02Label6.ForeColor = renk24;
+					card02Label6.Text = card02Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card02Label6.Text.Length > 90)
+					{
+						card02Label6.Text = card02Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258860))
+				{
+					card02Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card02Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk25 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card02Label5.ForeColor = renk25;
+					card02Label5.Text = card02Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card02Label5.Text.Length > 90)
+					{
+						card02Label5.Text = card02Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258840))
+				{
+					card02Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card02Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk26 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card02Label2.ForeColor = renk26;
+					card02Label2.Text = card02Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card02Label2.Text.Length > 90)
+					{
+						card02Label2.Text = card02Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258836))
+				{
+					card02Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card02Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk27 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card02Label1.ForeColor = renk27;
+					card02Label1.Text = card02Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card02Label1.Text.Length > 90)
+					{
+						card02Label1.Text = card02Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258816))
+				{
+					card14Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card14Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk28 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card14Label6.ForeColor = renk28;
+					card14Label6.Text = card14Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card14Label6.Text.Length > 90)
+					{
+						card14Label6.Text = card14Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258812))
+				{
+					card14Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card14Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk29 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card14Label5.ForeColor = renk29;
+					card14Label5.Text = card14Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card14Label5.Text.Length > 90)
+					{
+						card14Label5.Text = card14Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258792))
+				{
+					card14Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card14Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk30 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card14Label2.ForeColor = renk30;
+					card14Label2.Text = card14Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card14Label2.Text.Length > 90)
+					{
+						card14Label2.Text = card14Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258788))
+				{
+					card14Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card14Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk31 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card14Label1.ForeColor = renk31;
+					card14Label1.Text = card14Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card14Label1.Text.Length > 90)
+					{
+						card14Label1.Text = card14Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258768))
+				{
+					card13Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card13Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk32 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card13Label6.ForeColor = renk32;
+					card13Label6.Text = card13Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card13Label6.Text.Length > 90)
+					{
+						card13Label6.Text = card13Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258764))
+				{
+					card13Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card13Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk33 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card13Label5.ForeColor = renk33;
+					card13Label5.Text = card13Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card13Label5.Text.Length > 90)
+					{
+						card13Label5.Text = card13Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258488))
+				{
+					card13Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card13Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk34 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card13Label2.ForeColor = renk34;
+					card13Label2.Text = card13Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card13Label2.Text.Length > 90)
+					{
+						card13Label2.Text = card13Label2.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258484))
+				{
+					card13Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card13Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk35 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card13Label1.ForeColor = renk35;
+					card13Label1.Text = card13Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card13Label1.Text.Length > 90)
+					{
+						card13Label1.Text = card13Label1.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258464))
+				{
+					card12Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card12Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk36 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card12Label6.ForeColor = renk36;
+					card12Label6.Text = card12Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card12Label6.Text.Length > 90)
+					{
+						card12Label6.Text = card12Label6.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258460))
+				{
+					card12Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					card12Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk37 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					card12Label5.ForeColor = renk37;
+					card12Label5.Text = card12Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (card12Label5.Text.Length > 90)
+					{
+						card12Label5.Text = card12Label5.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				// The blocks from here to the end fill the labels named FirstEntryLabel to
+				// EighteenthEntryLabel. They follow the same steps and the same 90-character limit
+				// as the card labels above.
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258440))
+				{
+					FirstEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					FirstEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk38 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					FirstEntryLabel.ForeColor = renk38;
+					FirstEntryLabel.Text = FirstEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (FirstEntryLabel.Text.Length > 90)
+					{
+						FirstEntryLabel.Text = FirstEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258436))
+				{
+					SecondEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					SecondEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk39 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					SecondEntryLabel.ForeColor = renk39;
+					SecondEntryLabel.Text = SecondEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (SecondEntryLabel.Text.Length > 90)
+					{
+						SecondEntryLabel.Text = SecondEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258416))
+				{
+					ThirdEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					ThirdEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk40 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					ThirdEntryLabel.ForeColor = renk40;
+					ThirdEntryLabel.Text = ThirdEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (ThirdEntryLabel.Text.Length > 90)
+					{
+						ThirdEntryLabel.Text = ThirdEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258412))
+				{
+					FourthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					FourthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk41 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					FourthEntryLabel.ForeColor = renk41;
+					FourthEntryLabel.Text = FourthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (FourthEntryLabel.Text.Length > 90)
+					{
+						FourthEntryLabel.Text = FourthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258392))
+				{
+					FifthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					FifthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk42 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					FifthEntryLabel.ForeColor = renk42;
+					FifthEntryLabel.Text = FifthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (FifthEntryLabel.Text.Length > 90)
+					{
+						FifthEntryLabel.Text = FifthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258388))
+				{
+					SixthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					SixthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk43 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					SixthEntryLabel.ForeColor = renk43;
+					SixthEntryLabel.Text = SixthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (SixthEntryLabel.Text.Length > 90)
+					{
+						SixthEntryLabel.Text = SixthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258368))
+				{
+					SeventhEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					SeventhEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk44 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					SeventhEntryLabel.ForeColor = renk44;
+					SeventhEntryLabel.Text = SeventhEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (SeventhEntryLabel.Text.Length > 90)
+					{
+						SeventhEntryLabel.Text = SeventhEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258620))
+				{
+					EighthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					EighthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk45 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					EighthEntryLabel.ForeColor = renk45;
+					EighthEntryLabel.Text = EighthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (EighthEntryLabel.Text.Length > 90)
+					{
+						EighthEntryLabel.Text = EighthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258600))
+				{
+					NinthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					NinthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk46 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					NinthEntryLabel.ForeColor = renk46;
+					NinthEntryLabel.Text = NinthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (NinthEntryLabel.Text.Length > 90)
+					{
+						NinthEntryLabel.Text = NinthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258596))
+				{
+					TenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					TenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk47 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					TenthEntryLabel.ForeColor = renk47;
+					TenthEntryLabel.Text = TenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (TenthEntryLabel.Text.Length > 90)
+					{
+						TenthEntryLabel.Text = TenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258576))
+				{
+					EleventhEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					EleventhEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk48 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					EleventhEntryLabel.ForeColor = renk48;
+					EleventhEntryLabel.Text = EleventhEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (EleventhEntryLabel.Text.Length > 90)
+					{
+						EleventhEntryLabel.Text = EleventhEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258572))
+				{
+					TwelfthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					TwelfthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk49 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					TwelfthEntryLabel.ForeColor = renk49;
+					TwelfthEntryLabel.Text = TwelfthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (TwelfthEntryLabel.Text.Length > 90)
+					{
+						TwelfthEntryLabel.Text = TwelfthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258552))
+				{
+					ThirteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					ThirteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk50 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					ThirteenthEntryLabel.ForeColor = renk50;
+					ThirteenthEntryLabel.Text = ThirteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (ThirteenthEntryLabel.Text.Length > 90)
+					{
+						ThirteenthEntryLabel.Text = ThirteenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258548))
+				{
+					FourteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					FourteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk51 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					FourteenthEntryLabel.ForeColor = renk51;
+					FourteenthEntryLabel.Text = FourteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (FourteenthEntryLabel.Text.Length > 90)
+					{
+						FourteenthEntryLabel.Text = FourteenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258528))
+				{
+					FifteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					FifteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk52 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					FifteenthEntryLabel.ForeColor = renk52;
+					FifteenthEntryLabel.Text = FifteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (FifteenthEntryLabel.Text.Length > 90)
+					{
+						FifteenthEntryLabel.Text = FifteenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258524))
+				{
+					SixteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					SixteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk53 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					SixteenthEntryLabel.ForeColor = renk53;
+					SixteenthEntryLabel.Text = SixteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (SixteenthEntryLabel.Text.Length > 90)
+					{
+						SixteenthEntryLabel.Text = SixteenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258504))
+				{
+					SeventeenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					SeventeenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk54 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					SeventeenthEntryLabel.ForeColor = renk54;
+					SeventeenthEntryLabel.Text = SeventeenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (SeventeenthEntryLabel.Text.Length > 90)
+					{
+						SeventeenthEntryLabel.Text = SeventeenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+				if (RD[StringTable.hb(2011257245)].ToString() == StringTable.hb(2011258500))
+				{
+					EighteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
+					EighteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
+					renk55 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
+					EighteenthEntryLabel.ForeColor = renk55;
+					EighteenthEntryLabel.Text = EighteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
+					if (EighteenthEntryLabel.Text.Length > 90)
+					{
+						EighteenthEntryLabel.Text = EighteenthEntryLabel.Text.Substring(0, 90 - 1) + StringTable.hb(2011256851);
+					}
+				}
+			}
+			// This is reached only when every row has been handled without an exception. The
+			// reader is not closed separately here.
+			baglanti.Close();
+		}
+		catch (Exception ex) { ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString()); } //hata mesajı
+	}
+}

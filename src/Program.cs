@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+internal static class Program
+{
+    [System.STAThread]
+	private static void Main()
+	{
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
+		Application.Run(new StartupForm());
+	}
+}
