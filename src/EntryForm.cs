@@ -40,33 +40,33 @@ public sealed class EntryForm : Form
         this.InitializeComponent();
     }
 
-    public static string AuthorName = string.Empty;
+    public static string EntryKind = string.Empty;
 
-    public static string EntryDate2 = string.Empty;
+    public static string EntryDate = string.Empty;
 
     public static string SelectedId = string.Empty;
 
     public static string ReferenceCode = string.Empty;
-    public static string SessionKey = string.Empty;
+    public static string EntryTag = string.Empty;
 
     private void EntryForm_Load(object sender, System.EventArgs e)
     {
         try
         {
-            if (EntryForm.SessionKey == string.Empty)
+            if (EntryForm.EntryTag == string.Empty)
             {
                 this.SearchRecords();
                 this.LoadCategories();
                 EntryForm.SelectedId = string.Empty;
-                this.appointmentTextBox.Text = l.hb(2011241284) + EntryForm.EntryDate2 + l.hb(2011241260) + EntryForm.AuthorName;
-                this.createdTextBox.Text = l.hb(2011241238) + System.DateTime.Now.ToShortDateString() + l.hb(2011241449) + System.DateTime.Now.ToShortTimeString();
+                this.appointmentTextBox.Text = StringTable.hb(2011241284) + EntryForm.EntryDate + StringTable.hb(2011241260) + EntryForm.EntryKind;
+                this.createdTextBox.Text = StringTable.hb(2011241238) + System.DateTime.Now.ToShortDateString() + StringTable.hb(2011241449) + System.DateTime.Now.ToShortTimeString();
             }
             else
             {
                 this.searchGroupBox.Visible = false;
                 this.detailGroupBox.Visible = true;
                 this.detailGroupBox.Left = 12;
-                this.saveButton.Text = l.hb(2011265403);
+                this.saveButton.Text = StringTable.hb(2011265403);
                 this.deleteButton.Visible = true;
                 this.detailReportButton.Visible = true;
                 this.statusComboBox.Visible = true;
@@ -91,19 +91,19 @@ public sealed class EntryForm : Form
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             oleDbConnection.Open();
-            string text = l.hb(2011241408) + EntryForm.SessionKey + l.hb(2011266642);
+            string text = StringTable.hb(2011241408) + EntryForm.EntryTag + StringTable.hb(2011266642);
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
             OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
             while (oleDbDataReader.Read())
             {
-                this.nameTextBox.Text = oleDbDataReader[l.hb(2011241116)].ToString();
-                this.contactTextBox.Text = oleDbDataReader[l.hb(2011241096)].ToString();
-                this.categoryComboBox.SelectedValue = oleDbDataReader[l.hb(2011241094)].ToString();
-                this.appointmentTextBox.Text = l.hb(2011241284) + oleDbDataReader[l.hb(2011257511)].ToString() + l.hb(2011241260) + oleDbDataReader[l.hb(2011257245)].ToString();
-                this.createdTextBox.Text = l.hb(2011240821) + oleDbDataReader[l.hb(2011240778)].ToString();
-                this.noteTextBox.Text = oleDbDataReader[l.hb(2011256907)].ToString();
-                this.statusComboBox.SelectedIndex = System.Convert.ToInt32(oleDbDataReader[l.hb(2011240764)].ToString());
-                EntryForm.ReferenceCode = oleDbDataReader[l.hb(2011240744)].ToString();
+                this.nameTextBox.Text = oleDbDataReader[StringTable.hb(2011241116)].ToString();
+                this.contactTextBox.Text = oleDbDataReader[StringTable.hb(2011241096)].ToString();
+                this.categoryComboBox.SelectedValue = oleDbDataReader[StringTable.hb(2011241094)].ToString();
+                this.appointmentTextBox.Text = StringTable.hb(2011241284) + oleDbDataReader[StringTable.hb(2011257511)].ToString() + StringTable.hb(2011241260) + oleDbDataReader[StringTable.hb(2011257245)].ToString();
+                this.createdTextBox.Text = StringTable.hb(2011240821) + oleDbDataReader[StringTable.hb(2011240778)].ToString();
+                this.noteTextBox.Text = oleDbDataReader[StringTable.hb(2011256907)].ToString();
+                this.statusComboBox.SelectedIndex = System.Convert.ToInt32(oleDbDataReader[StringTable.hb(2011240764)].ToString());
+                EntryForm.ReferenceCode = oleDbDataReader[StringTable.hb(2011240744)].ToString();
             }
             oleDbConnection.Close();
         }
@@ -119,11 +119,11 @@ public sealed class EntryForm : Form
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             oleDbConnection.Open();
-            OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(l.hb(2011240728), oleDbConnection);
+            OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(StringTable.hb(2011240728), oleDbConnection);
             DataTable dataTable = new DataTable();
             oleDbDataAdapter.Fill(dataTable);
-            this.categoryComboBox.ValueMember = l.hb(2011256890);
-            this.categoryComboBox.DisplayMember = l.hb(2011256948);
+            this.categoryComboBox.ValueMember = StringTable.hb(2011256890);
+            this.categoryComboBox.DisplayMember = StringTable.hb(2011256948);
             this.categoryComboBox.DataSource = dataTable;
             oleDbConnection.Close();
         }
@@ -151,21 +151,21 @@ public sealed class EntryForm : Form
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             string selectCommandText = string.Empty;
-            if (this.searchTextBox.Text == l.hb(2011265340))
+            if (this.searchTextBox.Text == StringTable.hb(2011265340))
             {
-                selectCommandText = l.hb(2011265326);
+                selectCommandText = StringTable.hb(2011265326);
             }
             else
             {
-                selectCommandText = l.hb(2011265477) + this.searchTextBox.Text.Replace("'", "''") + l.hb(2011265106);
+                selectCommandText = StringTable.hb(2011265477) + this.searchTextBox.Text.Replace("'", "''") + StringTable.hb(2011265106);
             }
             OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(selectCommandText, oleDbConnection);
             DataSet dataSet = new DataSet();
-            oleDbDataAdapter.Fill(dataSet, l.hb(2011265064));
+            oleDbDataAdapter.Fill(dataSet, StringTable.hb(2011265064));
             this.recordsGrid.DataSource = dataSet.Tables[0];
             this.recordsGrid.Columns[0].Visible = false;
-            this.recordsGrid.Columns[1].HeaderText = l.hb(2011265062);
-            this.recordsGrid.Columns[2].HeaderText = l.hb(2011265045);
+            this.recordsGrid.Columns[1].HeaderText = StringTable.hb(2011265062);
+            this.recordsGrid.Columns[2].HeaderText = StringTable.hb(2011265045);
         }
         catch (System.Exception ex)
         {
@@ -198,7 +198,7 @@ public sealed class EntryForm : Form
             }
             else
             {
-                MessageBox.Show(l.hb(2011240930), l.hb(2011264830), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(StringTable.hb(2011240930), StringTable.hb(2011264830), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
         catch (System.Exception ex)
@@ -225,13 +225,13 @@ public sealed class EntryForm : Form
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             oleDbConnection.Open();
-            string text = l.hb(2011240909) + AppState.dw + l.hb(2011240884) + EntryForm.SelectedId + l.hb(2011266642);
+            string text = StringTable.hb(2011240909) + AppState.dw + StringTable.hb(2011240884) + EntryForm.SelectedId + StringTable.hb(2011266642);
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
             OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
             while (oleDbDataReader.Read())
             {
-                this.nameTextBox.Text = oleDbDataReader[l.hb(2011266155)].ToString() + l.hb(2011257600) + oleDbDataReader[AppState.dw ?? string.Empty].ToString();
-                this.contactTextBox.Text = oleDbDataReader[l.hb(2011266092)].ToString() + l.hb(2011240525) + oleDbDataReader[l.hb(2011266075)].ToString();
+                this.nameTextBox.Text = oleDbDataReader[StringTable.hb(2011266155)].ToString() + StringTable.hb(2011257600) + oleDbDataReader[AppState.dw ?? string.Empty].ToString();
+                this.contactTextBox.Text = oleDbDataReader[StringTable.hb(2011266092)].ToString() + StringTable.hb(2011240525) + oleDbDataReader[StringTable.hb(2011266075)].ToString();
             }
             oleDbConnection.Close();
         }
@@ -261,13 +261,13 @@ public sealed class EntryForm : Form
     {
         try
         {
-            if (this.saveButton.Text == l.hb(2011266280))
+            if (this.saveButton.Text == StringTable.hb(2011266280))
             {
                 this.InsertEntry();
             }
             else
             {
-                if (this.saveButton.Text == l.hb(2011265403))
+                if (this.saveButton.Text == StringTable.hb(2011265403))
                 {
                     this.UpdateEntry();
                 }
@@ -285,21 +285,21 @@ public sealed class EntryForm : Form
         try
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
-            string cmdText = AppState.dp + l.hb(2011240519) + EntryForm.SessionKey + l.hb(2011266642);
+            string cmdText = AppState.dp + StringTable.hb(2011240519) + EntryForm.EntryTag + StringTable.hb(2011266642);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(cmdText, oleDbConnection);
             oleDbCommand.Parameters.Add(AppState.dq, OleDbType.Numeric);
             oleDbCommand.Parameters[AppState.dq].Value = this.categoryComboBox.SelectedValue.ToString();
-            oleDbCommand.Parameters.Add(l.hb(2011240695), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011240695)].Value = this.noteTextBox.Text;
-            oleDbCommand.Parameters.Add(l.hb(2011240679), OleDbType.Numeric);
-            oleDbCommand.Parameters[l.hb(2011240679)].Value = this.statusComboBox.SelectedIndex;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011240695), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011240695)].Value = this.noteTextBox.Text;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011240679), OleDbType.Numeric);
+            oleDbCommand.Parameters[StringTable.hb(2011240679)].Value = this.statusComboBox.SelectedIndex;
             oleDbCommand.CommandText = cmdText;
             oleDbCommand.ExecuteNonQuery();
             oleDbConnection.Close();
             this.detailGroupBox.Visible = false;
             this.resultGroupBox.Left = 12;
-            this.resultLabel.Text = l.hb(2011240660);
+            this.resultLabel.Text = StringTable.hb(2011240660);
         }
         catch (System.Exception ex)
         {
@@ -312,42 +312,42 @@ public sealed class EntryForm : Form
         try
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
-            string commandText = l.hb(2011240587) + AppState.dv + l.hb(2011242345);
+            string commandText = StringTable.hb(2011240587) + AppState.dv + StringTable.hb(2011242345);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(commandText, oleDbConnection);
-            oleDbCommand.Parameters.Add(l.hb(2011266856) + AppState.dv, OleDbType.Numeric);
-            oleDbCommand.Parameters[l.hb(2011266856) + AppState.dv].Value = EntryForm.SelectedId;
-            oleDbCommand.Parameters.Add(l.hb(2011242373), OleDbType.VarChar);
+            oleDbCommand.Parameters.Add(StringTable.hb(2011266856) + AppState.dv, OleDbType.Numeric);
+            oleDbCommand.Parameters[StringTable.hb(2011266856) + AppState.dv].Value = EntryForm.SelectedId;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242373), OleDbType.VarChar);
             EntryForm.ReferenceCode = CodeGenerator.zd(20);
-            oleDbCommand.Parameters[l.hb(2011242373)].Value = EntryForm.ReferenceCode;
-            oleDbCommand.Parameters.Add(l.hb(2011242102), OleDbType.Numeric);
-            oleDbCommand.Parameters[l.hb(2011242102)].Value = this.categoryComboBox.SelectedValue.ToString();
-            oleDbCommand.Parameters.Add(l.hb(2011240695), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011240695)].Value = this.noteTextBox.Text;
+            oleDbCommand.Parameters[StringTable.hb(2011242373)].Value = EntryForm.ReferenceCode;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242102), OleDbType.Numeric);
+            oleDbCommand.Parameters[StringTable.hb(2011242102)].Value = this.categoryComboBox.SelectedValue.ToString();
+            oleDbCommand.Parameters.Add(StringTable.hb(2011240695), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011240695)].Value = this.noteTextBox.Text;
             System.DateTime dateTime = default(System.DateTime);
-            dateTime = System.Convert.ToDateTime(EntryForm.EntryDate2);
-            oleDbCommand.Parameters.Add(l.hb(2011242086), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242086)].Value = dateTime.ToShortDateString();
-            oleDbCommand.Parameters.Add(l.hb(2011242058), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242058)].Value = dateTime.Day.ToString();
-            oleDbCommand.Parameters.Add(l.hb(2011242044), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242044)].Value = dateTime.Month.ToString();
-            oleDbCommand.Parameters.Add(l.hb(2011242029), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242029)].Value = dateTime.Year.ToString();
-            oleDbCommand.Parameters.Add(l.hb(2011242015), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242015)].Value = EntryForm.AuthorName;
-            oleDbCommand.Parameters.Add(l.hb(2011242235), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242235)].Value = string.Empty;
-            oleDbCommand.Parameters.Add(l.hb(2011242211), OleDbType.VarChar);
-            oleDbCommand.Parameters[l.hb(2011242211)].Value = System.DateTime.Now.ToShortDateString() + l.hb(2011240525) + System.DateTime.Now.ToShortTimeString();
-            oleDbCommand.Parameters.Add(l.hb(2011240679), OleDbType.Numeric);
-            oleDbCommand.Parameters[l.hb(2011240679)].Value = l.hb(2011264137);
+            dateTime = System.Convert.ToDateTime(EntryForm.EntryDate);
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242086), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242086)].Value = dateTime.ToShortDateString();
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242058), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242058)].Value = dateTime.Day.ToString();
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242044), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242044)].Value = dateTime.Month.ToString();
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242029), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242029)].Value = dateTime.Year.ToString();
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242015), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242015)].Value = EntryForm.EntryKind;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242235), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242235)].Value = string.Empty;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011242211), OleDbType.VarChar);
+            oleDbCommand.Parameters[StringTable.hb(2011242211)].Value = System.DateTime.Now.ToShortDateString() + StringTable.hb(2011240525) + System.DateTime.Now.ToShortTimeString();
+            oleDbCommand.Parameters.Add(StringTable.hb(2011240679), OleDbType.Numeric);
+            oleDbCommand.Parameters[StringTable.hb(2011240679)].Value = StringTable.hb(2011264137);
             oleDbCommand.CommandText = commandText;
             oleDbCommand.ExecuteNonQuery();
             oleDbConnection.Close();
             this.detailGroupBox.Visible = false;
             this.resultGroupBox.Left = 12;
-            this.resultLabel.Text = l.hb(2011242198);
+            this.resultLabel.Text = StringTable.hb(2011242198);
         }
         catch (System.Exception ex)
         {
@@ -372,7 +372,7 @@ public sealed class EntryForm : Form
         try
         {
             OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
-            string text = l.hb(2011242125) + EntryForm.SessionKey + l.hb(2011266642);
+            string text = StringTable.hb(2011242125) + EntryForm.EntryTag + StringTable.hb(2011266642);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
             oleDbCommand.ExecuteNonQuery();
@@ -381,7 +381,7 @@ public sealed class EntryForm : Form
             this.resultGroupBox.Left = 12;
             this.resultReportButton.Visible = false;
             this.closeButton.Left = this.closeButton.Left - 40;
-            this.resultLabel.Text = l.hb(2011241831);
+            this.resultLabel.Text = StringTable.hb(2011241831);
             MainForm.LaunchCount = 1;
         }
         catch (System.Exception ex)
@@ -395,7 +395,7 @@ public sealed class EntryForm : Form
         try
         {
             SetupForm.mz = this.GetIdByReference(EntryForm.ReferenceCode);
-            SetupForm.na = l.hb(2011264137);
+            SetupForm.na = StringTable.hb(2011264137);
             SetupForm anyPresentation = new SetupForm();
             anyPresentation.Show();
         }
@@ -410,13 +410,13 @@ public sealed class EntryForm : Form
         OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
         oleDbConnection.Open();
         OleDbDataReader oleDbDataReader;
-        string result = l.hb(2011241766) + referenceCode + l.hb(2011257252);
+        string result = StringTable.hb(2011241766) + referenceCode + StringTable.hb(2011257252);
         OleDbCommand oleDbCommand = new OleDbCommand(result, oleDbConnection);
         oleDbDataReader = oleDbCommand.ExecuteReader();
         string text = string.Empty;
         while (oleDbDataReader.Read())
         {
-            text = oleDbDataReader[l.hb(2011256890)].ToString();
+            text = oleDbDataReader[StringTable.hb(2011256890)].ToString();
         }
         oleDbConnection.Close();
         return text;
@@ -426,8 +426,8 @@ public sealed class EntryForm : Form
     {
         try
         {
-            SetupForm.mz = EntryForm.SessionKey;
-            SetupForm.na = l.hb(2011264137);
+            SetupForm.mz = EntryForm.EntryTag;
+            SetupForm.na = StringTable.hb(2011264137);
             SetupForm anyPresentation = new SetupForm();
             anyPresentation.Show();
         }
@@ -487,16 +487,16 @@ public sealed class EntryForm : Form
         this.searchGroupBox.Controls.Add(this.recordsGrid);
         this.searchGroupBox.Controls.Add(this.searchTextBox);
         this.searchGroupBox.Location = new System.Drawing.Point(12, 12);
-        this.searchGroupBox.Name = l.hb(2011241964);
+        this.searchGroupBox.Name = StringTable.hb(2011241964);
         this.searchGroupBox.Size = new System.Drawing.Size(305, 482);
         this.searchGroupBox.TabIndex = 2;
         this.searchGroupBox.TabStop = false;
-        this.searchGroupBox.Text = l.hb(2011263450);
+        this.searchGroupBox.Text = StringTable.hb(2011263450);
         this.selectButton.Location = new System.Drawing.Point(6, 450);
-        this.selectButton.Name = l.hb(2011241943);
+        this.selectButton.Name = StringTable.hb(2011241943);
         this.selectButton.Size = new System.Drawing.Size(293, 23);
         this.selectButton.TabIndex = 12;
-        this.selectButton.Text = l.hb(2011241918);
+        this.selectButton.Text = StringTable.hb(2011241918);
         this.selectButton.UseVisualStyleBackColor = true;
         this.selectButton.Click += new System.EventHandler(this.selectButton_Click);
         this.recordsGrid.AllowUserToResizeColumns = false;
@@ -509,7 +509,7 @@ public sealed class EntryForm : Form
         this.recordsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
         dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle.BackColor = SystemColors.Window;
-        dataGridViewCellStyle.Font = new System.Drawing.Font(l.hb(2011255512), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 162);
+        dataGridViewCellStyle.Font = new System.Drawing.Font(StringTable.hb(2011255512), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 162);
         dataGridViewCellStyle.ForeColor = SystemColors.ControlText;
         dataGridViewCellStyle.Padding = new System.Windows.Forms.Padding(3);
         dataGridViewCellStyle.SelectionBackColor = Color.YellowGreen;
@@ -519,7 +519,7 @@ public sealed class EntryForm : Form
         this.recordsGrid.GridColor = Color.White;
         this.recordsGrid.Location = new System.Drawing.Point(6, 57);
         this.recordsGrid.MultiSelect = false;
-        this.recordsGrid.Name = l.hb(2011263438);
+        this.recordsGrid.Name = StringTable.hb(2011263438);
         this.recordsGrid.ReadOnly = true;
         this.recordsGrid.RowHeadersVisible = false;
         this.recordsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -527,10 +527,10 @@ public sealed class EntryForm : Form
         this.recordsGrid.TabIndex = 48;
         this.recordsGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.recordsGrid_CellClick);
         this.searchTextBox.Location = new System.Drawing.Point(6, 26);
-        this.searchTextBox.Name = l.hb(2011263401);
+        this.searchTextBox.Name = StringTable.hb(2011263401);
         this.searchTextBox.Size = new System.Drawing.Size(293, 20);
         this.searchTextBox.TabIndex = 0;
-        this.searchTextBox.Text = l.hb(2011265340);
+        this.searchTextBox.Text = StringTable.hb(2011265340);
         this.searchTextBox.TextChanged += new System.EventHandler(this.searchTextBox_TextChanged);
         this.searchTextBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.searchTextBox_MouseClick);
         this.detailGroupBox.BackColor = Color.Transparent;
@@ -553,163 +553,163 @@ public sealed class EntryForm : Form
         this.detailGroupBox.Controls.Add(this.nameTextBox);
         this.detailGroupBox.Controls.Add(this.nameLabel);
         this.detailGroupBox.Location = new System.Drawing.Point(333, 12);
-        this.detailGroupBox.Name = l.hb(2011241887);
+        this.detailGroupBox.Name = StringTable.hb(2011241887);
         this.detailGroupBox.Size = new System.Drawing.Size(305, 482);
         this.detailGroupBox.TabIndex = 3;
         this.detailGroupBox.TabStop = false;
-        this.detailGroupBox.Text = l.hb(2011241598);
+        this.detailGroupBox.Text = StringTable.hb(2011241598);
         this.detailReportButton.Location = new System.Drawing.Point(61, 450);
-        this.detailReportButton.Name = l.hb(2011241559);
+        this.detailReportButton.Name = StringTable.hb(2011241559);
         this.detailReportButton.Size = new System.Drawing.Size(75, 23);
         this.detailReportButton.TabIndex = 16;
-        this.detailReportButton.Text = l.hb(2011241531);
+        this.detailReportButton.Text = StringTable.hb(2011241531);
         this.detailReportButton.UseVisualStyleBackColor = true;
         this.detailReportButton.Visible = false;
         this.detailReportButton.Click += new System.EventHandler(this.detailReportButton_Click);
         this.statusComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
         this.statusComboBox.FormattingEnabled = true;
-        this.statusComboBox.Items.AddRange(new object[] {l.hb(2011241518), l.hb(2011241490), l.hb(2011241477), l.hb(2011241707), l.hb(2011241681), l.hb(2011241624)});
+        this.statusComboBox.Items.AddRange(new object[] {StringTable.hb(2011241518), StringTable.hb(2011241490), StringTable.hb(2011241477), StringTable.hb(2011241707), StringTable.hb(2011241681), StringTable.hb(2011241624)});
         this.statusComboBox.Location = new System.Drawing.Point(9, 423);
-        this.statusComboBox.Name = l.hb(2011239275);
+        this.statusComboBox.Name = StringTable.hb(2011239275);
         this.statusComboBox.Size = new System.Drawing.Size(289, 21);
         this.statusComboBox.TabIndex = 16;
         this.statusComboBox.Visible = false;
         this.statusLabel.AutoSize = true;
         this.statusLabel.Location = new System.Drawing.Point(6, 407);
-        this.statusLabel.Name = l.hb(2011239253);
+        this.statusLabel.Name = StringTable.hb(2011239253);
         this.statusLabel.Size = new System.Drawing.Size(91, 13);
         this.statusLabel.TabIndex = 15;
-        this.statusLabel.Text = l.hb(2011239228);
+        this.statusLabel.Text = StringTable.hb(2011239228);
         this.statusLabel.Visible = false;
         this.deleteButton.Location = new System.Drawing.Point(142, 450);
-        this.deleteButton.Name = l.hb(2011239201);
+        this.deleteButton.Name = StringTable.hb(2011239201);
         this.deleteButton.Size = new System.Drawing.Size(75, 23);
         this.deleteButton.TabIndex = 14;
-        this.deleteButton.Text = l.hb(2011239176);
+        this.deleteButton.Text = StringTable.hb(2011239176);
         this.deleteButton.UseVisualStyleBackColor = true;
         this.deleteButton.Visible = false;
         this.deleteButton.Click += new System.EventHandler(this.deleteButton_Click);
         this.contactTextBox.BackColor = Color.White;
         this.contactTextBox.Location = new System.Drawing.Point(10, 91);
-        this.contactTextBox.Name = l.hb(2011262557);
+        this.contactTextBox.Name = StringTable.hb(2011262557);
         this.contactTextBox.ReadOnly = true;
         this.contactTextBox.Size = new System.Drawing.Size(287, 20);
         this.contactTextBox.TabIndex = 13;
         this.contactLabel.AutoSize = true;
         this.contactLabel.Location = new System.Drawing.Point(6, 75);
-        this.contactLabel.Name = l.hb(2011252256);
+        this.contactLabel.Name = StringTable.hb(2011252256);
         this.contactLabel.Size = new System.Drawing.Size(43, 13);
         this.contactLabel.TabIndex = 12;
-        this.contactLabel.Text = l.hb(2011262530);
+        this.contactLabel.Text = StringTable.hb(2011262530);
         this.saveButton.Location = new System.Drawing.Point(223, 450);
-        this.saveButton.Name = l.hb(2011264928);
+        this.saveButton.Name = StringTable.hb(2011264928);
         this.saveButton.Size = new System.Drawing.Size(75, 23);
         this.saveButton.TabIndex = 11;
-        this.saveButton.Text = l.hb(2011266280);
+        this.saveButton.Text = StringTable.hb(2011266280);
         this.saveButton.UseVisualStyleBackColor = true;
         this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
         this.noteTextBox.BackColor = Color.White;
         this.noteTextBox.Location = new System.Drawing.Point(10, 272);
         this.noteTextBox.Multiline = true;
-        this.noteTextBox.Name = l.hb(2011239418);
+        this.noteTextBox.Name = StringTable.hb(2011239418);
         this.noteTextBox.Size = new System.Drawing.Size(289, 172);
         this.noteTextBox.TabIndex = 10;
         this.noteLabel.AutoSize = true;
         this.noteLabel.Location = new System.Drawing.Point(7, 256);
-        this.noteLabel.Name = l.hb(2011263516);
+        this.noteLabel.Name = StringTable.hb(2011263516);
         this.noteLabel.Size = new System.Drawing.Size(97, 13);
         this.noteLabel.TabIndex = 9;
-        this.noteLabel.Text = l.hb(2011239399);
+        this.noteLabel.Text = StringTable.hb(2011239399);
         this.createdTextBox.BackColor = Color.White;
         this.createdTextBox.Location = new System.Drawing.Point(10, 227);
-        this.createdTextBox.Name = l.hb(2011239358);
+        this.createdTextBox.Name = StringTable.hb(2011239358);
         this.createdTextBox.ReadOnly = true;
         this.createdTextBox.Size = new System.Drawing.Size(289, 20);
         this.createdTextBox.TabIndex = 8;
         this.createdLabel.AutoSize = true;
         this.createdLabel.Location = new System.Drawing.Point(7, 211);
-        this.createdLabel.Name = l.hb(2011252253);
+        this.createdLabel.Name = StringTable.hb(2011252253);
         this.createdLabel.Size = new System.Drawing.Size(69, 13);
         this.createdLabel.TabIndex = 7;
-        this.createdLabel.Text = l.hb(2011239335);
+        this.createdLabel.Text = StringTable.hb(2011239335);
         this.appointmentTextBox.AcceptsReturn = true;
         this.appointmentTextBox.BackColor = Color.White;
         this.appointmentTextBox.Location = new System.Drawing.Point(9, 182);
-        this.appointmentTextBox.Name = l.hb(2011239302);
+        this.appointmentTextBox.Name = StringTable.hb(2011239302);
         this.appointmentTextBox.ReadOnly = true;
         this.appointmentTextBox.Size = new System.Drawing.Size(289, 20);
         this.appointmentTextBox.TabIndex = 6;
         this.appointmentLabel.AutoSize = true;
         this.appointmentLabel.Location = new System.Drawing.Point(6, 166);
-        this.appointmentLabel.Name = l.hb(2011263663);
+        this.appointmentLabel.Name = StringTable.hb(2011263663);
         this.appointmentLabel.Size = new System.Drawing.Size(89, 13);
         this.appointmentLabel.TabIndex = 5;
-        this.appointmentLabel.Text = l.hb(2011239009);
+        this.appointmentLabel.Text = StringTable.hb(2011239009);
         this.categoryComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
         this.categoryComboBox.FormattingEnabled = true;
         this.categoryComboBox.Location = new System.Drawing.Point(9, 136);
-        this.categoryComboBox.Name = l.hb(2011238980);
+        this.categoryComboBox.Name = StringTable.hb(2011238980);
         this.categoryComboBox.Size = new System.Drawing.Size(289, 21);
         this.categoryComboBox.TabIndex = 4;
         this.categoryLabel.AutoSize = true;
         this.categoryLabel.Location = new System.Drawing.Point(6, 120);
-        this.categoryLabel.Name = l.hb(2011252016);
+        this.categoryLabel.Name = StringTable.hb(2011252016);
         this.categoryLabel.Size = new System.Drawing.Size(76, 13);
         this.categoryLabel.TabIndex = 3;
-        this.categoryLabel.Text = l.hb(2011238958);
+        this.categoryLabel.Text = StringTable.hb(2011238958);
         this.clearSelectionLabel.AutoSize = true;
         this.clearSelectionLabel.Cursor = Cursors.Hand;
         this.clearSelectionLabel.ForeColor = Color.Brown;
         this.clearSelectionLabel.Location = new System.Drawing.Point(283, 50);
-        this.clearSelectionLabel.Name = l.hb(2011238929);
+        this.clearSelectionLabel.Name = StringTable.hb(2011238929);
         this.clearSelectionLabel.Size = new System.Drawing.Size(14, 13);
         this.clearSelectionLabel.TabIndex = 2;
-        this.clearSelectionLabel.Text = l.hb(2011239161);
+        this.clearSelectionLabel.Text = StringTable.hb(2011239161);
         this.clearSelectionLabel.Click += new System.EventHandler(this.clearSelectionLabel_Click);
         this.nameTextBox.BackColor = Color.White;
         this.nameTextBox.Location = new System.Drawing.Point(9, 46);
-        this.nameTextBox.Name = l.hb(2011239153);
+        this.nameTextBox.Name = StringTable.hb(2011239153);
         this.nameTextBox.ReadOnly = true;
         this.nameTextBox.Size = new System.Drawing.Size(269, 20);
         this.nameTextBox.TabIndex = 1;
         this.nameLabel.AutoSize = true;
         this.nameLabel.Location = new System.Drawing.Point(6, 30);
-        this.nameLabel.Name = l.hb(2011252092);
+        this.nameLabel.Name = StringTable.hb(2011252092);
         this.nameLabel.Size = new System.Drawing.Size(73, 13);
         this.nameLabel.TabIndex = 0;
-        this.nameLabel.Text = l.hb(2011239131);
+        this.nameLabel.Text = StringTable.hb(2011239131);
         this.resultGroupBox.BackColor = Color.Transparent;
         this.resultGroupBox.Controls.Add(this.closeButton);
         this.resultGroupBox.Controls.Add(this.resultReportButton);
         this.resultGroupBox.Controls.Add(this.resultLabel);
         this.resultGroupBox.Location = new System.Drawing.Point(654, 12);
-        this.resultGroupBox.Name = l.hb(2011239119);
+        this.resultGroupBox.Name = StringTable.hb(2011239119);
         this.resultGroupBox.Size = new System.Drawing.Size(305, 482);
         this.resultGroupBox.TabIndex = 49;
         this.resultGroupBox.TabStop = false;
-        this.resultGroupBox.Text = l.hb(2011239086);
+        this.resultGroupBox.Text = StringTable.hb(2011239086);
         this.closeButton.Location = new System.Drawing.Point(156, 246);
-        this.closeButton.Name = l.hb(2011259390);
+        this.closeButton.Name = StringTable.hb(2011259390);
         this.closeButton.Size = new System.Drawing.Size(75, 23);
         this.closeButton.TabIndex = 15;
-        this.closeButton.Text = l.hb(2011259162);
+        this.closeButton.Text = StringTable.hb(2011259162);
         this.closeButton.UseVisualStyleBackColor = true;
         this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
         this.resultReportButton.Location = new System.Drawing.Point(75, 246);
-        this.resultReportButton.Name = l.hb(2011239062);
+        this.resultReportButton.Name = StringTable.hb(2011239062);
         this.resultReportButton.Size = new System.Drawing.Size(75, 23);
         this.resultReportButton.TabIndex = 14;
-        this.resultReportButton.Text = l.hb(2011241531);
+        this.resultReportButton.Text = StringTable.hb(2011241531);
         this.resultReportButton.UseVisualStyleBackColor = true;
         this.resultReportButton.Click += new System.EventHandler(this.resultReportButton_Click);
         this.resultLabel.AutoSize = true;
-        this.resultLabel.Font = new System.Drawing.Font(l.hb(2011255512), 15f, FontStyle.Regular, GraphicsUnit.Point, 162);
+        this.resultLabel.Font = new System.Drawing.Font(StringTable.hb(2011255512), 15f, FontStyle.Regular, GraphicsUnit.Point, 162);
         this.resultLabel.ForeColor = Color.OliveDrab;
         this.resultLabel.Location = new System.Drawing.Point(49, 174);
-        this.resultLabel.Name = l.hb(2011238777);
+        this.resultLabel.Name = StringTable.hb(2011238777);
         this.resultLabel.Size = new System.Drawing.Size(207, 50);
         this.resultLabel.TabIndex = 0;
-        this.resultLabel.Text = l.hb(2011238762);
+        this.resultLabel.Text = StringTable.hb(2011238762);
         this.resultLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
         base.AutoScaleMode = AutoScaleMode.Font;
@@ -721,12 +721,12 @@ public sealed class EntryForm : Form
         base.Controls.Add(this.searchGroupBox);
         this.DoubleBuffered = true;
         base.FormBorderStyle = FormBorderStyle.FixedSingle;
-        base.Icon = (System.Drawing.Icon)componentResourceManager.GetObject(l.hb(2011257750));
+        base.Icon = (System.Drawing.Icon)componentResourceManager.GetObject(StringTable.hb(2011257750));
         base.MaximizeBox = false;
         base.MinimizeBox = false;
-        base.Name = l.hb(2011238703);
+        base.Name = StringTable.hb(2011238703);
         base.StartPosition = FormStartPosition.CenterScreen;
-        this.Text = l.hb(2011258224);
+        this.Text = StringTable.hb(2011258224);
         base.Load += new System.EventHandler(this.EntryForm_Load);
         this.searchGroupBox.ResumeLayout(false);
         this.searchGroupBox.PerformLayout();

@@ -8,13 +8,13 @@ internal sealed class ErrorLogger
     {
         try
         {
-            StreamWriter streamWriter = File.AppendText(Application.StartupPath + l.hb(2011257724));
-            streamWriter.WriteLine(l.hb(2011257693) + time);
-            streamWriter.WriteLine(l.hb(2011257666) + windowName);
-            streamWriter.WriteLine(l.hb(2011257655) + message);
-            streamWriter.WriteLine(l.hb(2011257628));
-            streamWriter.WriteLine(l.hb(2011257600));
-            streamWriter.WriteLine(l.hb(2011257600));
+            StreamWriter streamWriter = File.AppendText(Application.StartupPath + StringTable.hb(2011257724));
+            streamWriter.WriteLine(StringTable.hb(2011257693) + time);
+            streamWriter.WriteLine(StringTable.hb(2011257666) + windowName);
+            streamWriter.WriteLine(StringTable.hb(2011257655) + message);
+            streamWriter.WriteLine(StringTable.hb(2011257628));
+            streamWriter.WriteLine(StringTable.hb(2011257600));
+            streamWriter.WriteLine(StringTable.hb(2011257600));
             streamWriter.Close();
         }
         catch (Exception) { }

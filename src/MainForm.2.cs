@@ -740,6 +740,6 @@ public sealed partial class MainForm : Form
 			// reader is not closed separately here.
 			baglanti.Close();
 		}
-		catch (Exception ex) { ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString()); } //hata mesajı
+		catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString()); } //hata mesajı
 	}
 }

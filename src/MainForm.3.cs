@@ -70,7 +70,7 @@ public sealed partial class MainForm: Form
             EleventhEntryLabel.ForeColor = Color.SaddleBrown; TwelfthEntryLabel.ForeColor = Color.SaddleBrown; ThirteenthEntryLabel.ForeColor = Color.SaddleBrown; FourteenthEntryLabel.ForeColor = Color.SaddleBrown;
             FifteenthEntryLabel.ForeColor = Color.SaddleBrown; SixteenthEntryLabel.ForeColor = Color.SaddleBrown; SeventeenthEntryLabel.ForeColor = Color.SaddleBrown; EighteenthEntryLabel.ForeColor = Color.SaddleBrown;
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Runs when the user picks a different date on the calendar.
@@ -86,7 +86,7 @@ public sealed partial class MainForm: Form
             // day.
             LoadEventsForSelectedDate();
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Every OpenEntrySlot handler follows this pattern with its own label and its own EntryKind
@@ -121,7 +121,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card01Label4.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Runs when the form is shown. The LaunchCount flag makes the first load happen only once;
@@ -132,7 +132,7 @@ public sealed partial class MainForm: Form
         // Entries for the selected date are loaded before the bolded dates are marked on the
         // calendar. An exception in either step is only logged, and since the flag is already
         // reset, the load is not retried.
-        try { if (LaunchCount == 1) { LaunchCount = 0; LoadEventsForSelectedDate(); LoadBoldedDates(); } } catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        try { if (LaunchCount == 1) { LaunchCount = 0; LoadEventsForSelectedDate(); LoadBoldedDates(); } } catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Keeps the slot panels split into two equal columns inside the footer group box as the window
@@ -167,7 +167,7 @@ public sealed partial class MainForm: Form
             card02Panel.Width = footerGroupBox.Width / 2 - 10;
             card08Panel.Width = footerGroupBox.Width / 2 - 10; card08Panel.Left = footerGroupBox.Width / 2 + 5;
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Each click creates and shows a new, non-modal options window, so several can be open at
@@ -175,7 +175,7 @@ public sealed partial class MainForm: Form
     /// </summary>
     private void OpenOptionsForm(object sender, EventArgs e)
     {
-        try { OptionsForm form = new OptionsForm(); form.Show(); } catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        try { OptionsForm form = new OptionsForm(); form.Show(); } catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Slot 2 follows the same rule as slot 1, using card01Label7 and its own EntryKind value.
@@ -194,7 +194,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card01Label7.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot03(object sender, EventArgs e) // randevu 3
     {
@@ -210,7 +210,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card01Label9.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot04(object sender, EventArgs e) // randevu 4
     {
@@ -226,7 +226,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card01Label8.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// From slot 5 on, the handlers move to the card07 labels in the order 6, 5, 2, 1, which is the
@@ -246,7 +246,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card07Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot06(object sender, EventArgs e) // randevu 6
     {
@@ -262,7 +262,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card07Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot07(object sender, EventArgs e) // randevu 7
     {
@@ -278,7 +278,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card07Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot08(object sender, EventArgs e) // randevu 8
     {
@@ -294,7 +294,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card07Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot09(object sender, EventArgs e) // randevu 9
     {
@@ -310,7 +310,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card06Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot10(object sender, EventArgs e) // randevu 10
     {
@@ -326,7 +326,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card06Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot11(object sender, EventArgs e) // randevu 11
     {
@@ -342,7 +342,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card06Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot12(object sender, EventArgs e) // randevu 12
     {
@@ -358,7 +358,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card06Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot13(object sender, EventArgs e) // randevu 13
     {
@@ -374,7 +374,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card05Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot14(object sender, EventArgs e) // randevu 14
     {
@@ -390,7 +390,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card05Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot15(object sender, EventArgs e) // randevu 15
     {
@@ -406,7 +406,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card05Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot16(object sender, EventArgs e) // randevu 16
     {
@@ -422,7 +422,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card05Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot17(object sender, EventArgs e) // randevu 17
     {
@@ -438,7 +438,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card04Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot18(object sender, EventArgs e) // randevu 18
     {
@@ -454,7 +454,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card04Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot19(object sender, EventArgs e) // randevu 19
     {
@@ -470,7 +470,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card04Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot20(object sender, EventArgs e) // randevu 20
     {
@@ -486,7 +486,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card04Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot21(object sender, EventArgs e) // randevu 21
     {
@@ -502,7 +502,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card03Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot22(object sender, EventArgs e) // randevu 22
     {
@@ -518,7 +518,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card03Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot23(object sender, EventArgs e) // randevu 23
     {
@@ -534,7 +534,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card03Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot24(object sender, EventArgs e) // randevu 24
     {
@@ -550,7 +550,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card03Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot25(object sender, EventArgs e) // randevu 25
     {
@@ -566,7 +566,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card02Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot26(object sender, EventArgs e) // randevu 26
     {
@@ -582,7 +582,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card02Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot27(object sender, EventArgs e) // randevu 27
     {
@@ -598,7 +598,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card02Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot28(object sender, EventArgs e) // randevu 28
     {
@@ -614,7 +614,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card02Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
     /// Slots 29 onward use the card14, card13 and card12 labels in the order they are cleared. The
@@ -634,7 +634,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card14Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot30(object sender, EventArgs e) // randevu 30
     {
@@ -650,7 +650,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card14Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot31(object sender, EventArgs e) // randevu 31
     {
@@ -666,7 +666,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card14Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot32(object sender, EventArgs e) // randevu 32
     {
@@ -682,7 +682,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card14Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot33(object sender, EventArgs e) // randevu 33
     {
@@ -698,7 +698,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card13Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot34(object sender, EventArgs e) // randevu 34
     {
@@ -714,7 +714,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card13Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot35(object sender, EventArgs e) // randevu 35
     {
@@ -730,7 +730,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card13Label2.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot36(object sender, EventArgs e) // randevu 36
     {
@@ -746,7 +746,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card13Label1.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot37(object sender, EventArgs e) // randevu 37
     {
@@ -762,7 +762,7 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card12Label6.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     private void OpenEntrySlot38(object sender, EventArgs e) // randevu 38
     {
@@ -778,6 +778,6 @@ public sealed partial class MainForm: Form
                 EntryForm.EntryTag = card12Label5.Tag.ToString(); EntryForm form = new EntryForm(); form.Show();
             }
         }
-        catch (Exception ex) { ErrorLogger.lc(ex.Message, Text, DateTime.Now.ToString()); }
+        catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
 }

@@ -44,7 +44,7 @@ public sealed partial class MainForm : Form
         {
             // No exception escapes the handler. The message, this window's title and the local
             // time as culture-formatted text are handed on, and the user sees nothing.
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -69,7 +69,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -94,7 +94,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -119,7 +119,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -144,7 +144,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -169,7 +169,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -194,7 +194,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -219,7 +219,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -244,7 +244,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -269,7 +269,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -294,7 +294,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -344,7 +344,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -369,7 +369,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -394,7 +394,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -419,7 +419,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -444,7 +444,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -469,7 +469,7 @@ public sealed partial class MainForm : Form
          }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -486,7 +486,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -515,7 +515,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -531,7 +531,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -544,7 +544,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
@@ -568,7 +568,7 @@ public sealed partial class MainForm : Form
         }
         catch (Exception Ex)
         {
-            ErrorLogger.lc(Ex.Message, Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 

@@ -255,7 +255,7 @@ public sealed partial class MainForm : Form
 				// All three handlers report in the same way: the exception message, the form
 				// caption as the source, and the local time as text. They then carry on without
 				// telling the user.
-				ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+				ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
 			}
 		}
 
@@ -272,7 +272,7 @@ public sealed partial class MainForm : Form
 			}
 			catch (Exception ex)
 			{
-				ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+				ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
 			}
 		}
 		void LoadMacAddress()
@@ -297,7 +297,7 @@ public sealed partial class MainForm : Form
 			}
 			catch (Exception ex)
 			{
-				ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+				ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
 			}
 		}
 		/// <summary>
@@ -324,7 +324,7 @@ public sealed partial class MainForm : Form
 			}
 			catch (Exception ex)
 			{
-				ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+				ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
 			}
 		}
 	}

@@ -8,6 +8,6 @@ internal static class Program
 	{
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
-		Application.Run(new StartupForm());
+		Application.Run(new MainForm());
 	}
 }

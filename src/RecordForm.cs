@@ -23,7 +23,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -42,7 +42,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -78,7 +78,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -94,7 +94,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -137,7 +137,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -159,7 +159,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -202,7 +202,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -221,7 +221,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -242,7 +242,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -261,7 +261,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -290,7 +290,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -324,7 +324,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -356,7 +356,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -387,7 +387,7 @@ public sealed class RecordForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.lc(ex.Message, this.Text, DateTime.Now.ToString());
+            ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>

@@ -1,0 +1,6 @@
+using System;
+using System.Windows.Forms;
+
+public sealed class DetailForm : Form
+{
+}

@@ -1,0 +1,1 @@
+CREATE TABLE SABIT_AYLAR (CalisilacakTarih TEXT);
