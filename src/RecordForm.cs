@@ -100,7 +100,7 @@ public sealed class RecordForm : Form
     /// <summary>
     /// Girilen bilgileri veri tabanına kaydeder.
     /// </summary>
-    private void AddRecord()
+    private bool AddRecord()
     {
         try
         {
@@ -134,14 +134,16 @@ public sealed class RecordForm : Form
             kayitKomutu.ExecuteNonQuery();
             baglanti.Close();
             MessageBox.Show(StringTable.hb(2011267011), StringTable.hb(2011265576), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return true;
         }
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
+            return false;
         }
     }
 
-    private void DeleteRecord()
+    private bool DeleteRecord()
     {
         try
         {
@@ -156,17 +158,19 @@ public sealed class RecordForm : Form
 
             MessageBox.Show(StringTable.hb(2011266634), StringTable.hb(2011265576), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             baglanti.Close();
+            return true;
         }
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
+            return false;
         }
     }
 
     /// <summary>
     /// Guncelle derse cekilen degerleri günceller.
     /// </summary>
-    private void UpdateRecord()
+    private bool UpdateRecord()
     {
         try
         {
@@ -199,10 +203,12 @@ public sealed class RecordForm : Form
             baglanti.Close();
 
             MessageBox.Show(StringTable.hb(2011266370), StringTable.hb(2011265576), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return true;
         }
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString());
+            return false;
         }
     }
     /// <summary>
@@ -308,7 +314,10 @@ public sealed class RecordForm : Form
 
             else if (btnNewAdd.Text == StringTable.hb(2011266280))
             {
-                AddRecord();
+                if (!AddRecord())
+                {
+                    return;
+                }
                 btnNewAdd.Text = StringTable.hb(2011266307);
                 txtPatientsID.Text = string.Empty;
                 txtID.Text = string.Empty;
@@ -340,7 +349,10 @@ public sealed class RecordForm : Form
 
             else if (btnEdit.Text == StringTable.hb(2011265403))
             {
-                UpdateRecord();
+                if (!UpdateRecord())
+                {
+                    return;
+                }
                 btnEdit.Text = StringTable.hb(2011266558);
                 txtPatientsID.Text = string.Empty;
                 txtID.Text = string.Empty;
@@ -368,7 +380,10 @@ public sealed class RecordForm : Form
 
             if (DialogResult.Yes == secenek)
             {
-                DeleteRecord();
+                if (!DeleteRecord())
+                {
+                    return;
+                }
                 txtPatientsID.Text = string.Empty;
                 txtID.Text = string.Empty;
                 txtNameandSurname.Text = string.Empty;
@@ -377,6 +392,7 @@ public sealed class RecordForm : Form
                 txtDAReason.Text = string.Empty;
                 txtDReason.Text = string.Empty;
                 txtRecordDate.Text = DateTime.Now.ToShortDateString();
+                selectedId = string.Empty;
                 LoadRecords();
                 dgwDoctor.Enabled = true;
             }

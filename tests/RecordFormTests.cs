@@ -14,13 +14,19 @@ public class RecordFormTests : UiTest
     }
 
     [Fact]
-    public void NewLocksTheListAndBackResetsButtonsAndFields()
+    public void NewLocksTheListAFailedSaveKeepsTheInputAndBackResetsIt()
     {
         Click(form, "btnNewAdd");
         Assert.Equal(StringTable.hb(2011266280), Field<Button>(form, "btnNewAdd").Text);
         Assert.False(Field<DataGridView>(form, "dgwDoctor").Enabled);
 
+        // The insert's SQL is hidden, so the database refuses it: what was typed must stay.
         Field<TextBox>(form, "txtPatientsID").Text = "42";
+        Click(form, "btnNewAdd");
+        Assert.Equal(StringTable.hb(2011266280), Field<Button>(form, "btnNewAdd").Text);
+        Assert.Equal("42", Field<TextBox>(form, "txtPatientsID").Text);
+        Assert.False(Field<DataGridView>(form, "dgwDoctor").Enabled);
+
         Click(form, "btnBack");
 
         Assert.Equal(StringTable.hb(2011266307), Field<Button>(form, "btnNewAdd").Text);
@@ -30,18 +36,19 @@ public class RecordFormTests : UiTest
     }
 
     [Fact]
-    public void EditLocksTheListUntilTheSecondClick()
+    public void EditLocksTheListAndAFailedSaveKeepsTheChanges()
     {
         Click(form, "btnEdit");
         Assert.Equal(StringTable.hb(2011265403), Field<Button>(form, "btnEdit").Text);
         Assert.False(Field<DataGridView>(form, "dgwDoctor").Enabled);
 
+        // The update's SQL is hidden, so the database refuses it.
         Field<TextBox>(form, "txtPatientsID").Text = "42";
         Click(form, "btnEdit");
 
-        Assert.Equal(StringTable.hb(2011266558), Field<Button>(form, "btnEdit").Text);
-        Assert.Equal(string.Empty, Field<TextBox>(form, "txtPatientsID").Text);
-        Assert.True(Field<DataGridView>(form, "dgwDoctor").Enabled);
+        Assert.Equal(StringTable.hb(2011265403), Field<Button>(form, "btnEdit").Text);
+        Assert.Equal("42", Field<TextBox>(form, "txtPatientsID").Text);
+        Assert.False(Field<DataGridView>(form, "dgwDoctor").Enabled);
     }
 
     [Fact]
