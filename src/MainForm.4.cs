@@ -577,12 +577,12 @@ public sealed partial class MainForm : Form
         try
         {
             // The string from the table is passed to the shell, which opens it with whatever
-            // handler is registered. Any failure here is swallowed without the logging used by the
-            // other handlers.
+            // handler is registered. A failure is logged like in the other handlers.
             System.Diagnostics.Process.Start(StringTable.hb(2011258203));
         }
-        catch (Exception)
+        catch (Exception Ex)
         {
+            ErrorLogger.WriteErrorLog(Ex.Message, Text, DateTime.Now.ToString());
         }
     }
 
