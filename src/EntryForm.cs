@@ -89,7 +89,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             oleDbConnection.Open();
             string text = StringTable.hb(2011241408) + EntryForm.EntryTag + StringTable.hb(2011266642);
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
@@ -117,7 +117,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             oleDbConnection.Open();
             OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(StringTable.hb(2011240728), oleDbConnection);
             DataTable dataTable = new DataTable();
@@ -223,7 +223,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             oleDbConnection.Open();
             string text = StringTable.hb(2011240909) + AppState.dw + StringTable.hb(2011240884) + EntryForm.SelectedId + StringTable.hb(2011266642);
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
@@ -284,7 +284,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             string cmdText = AppState.dp + StringTable.hb(2011240519) + EntryForm.EntryTag + StringTable.hb(2011266642);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(cmdText, oleDbConnection);
@@ -311,7 +311,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             string commandText = StringTable.hb(2011240587) + AppState.dv + StringTable.hb(2011242345);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(commandText, oleDbConnection);
@@ -371,7 +371,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
             string text = StringTable.hb(2011242125) + EntryForm.EntryTag + StringTable.hb(2011266642);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
@@ -407,7 +407,7 @@ public sealed class EntryForm : Form
 
     private string GetIdByReference(string referenceCode)
     {
-        OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+        using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
         oleDbConnection.Open();
         OleDbDataReader oleDbDataReader;
         string result = StringTable.hb(2011241766) + referenceCode + StringTable.hb(2011257252);

@@ -19,7 +19,7 @@ public sealed partial class MainForm : Form
 			// has no row for the chosen day are therefore left as this call leaves them, not as
 			// the previous day's load left them.
 			InitializeLabelControls();
-			OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+			using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
 			baglanti.Open();
 			OleDbDataReader RD;
 			// The date goes into the command text as ToShortDateString, which follows the current
@@ -737,7 +737,7 @@ public sealed partial class MainForm : Form
 				}
 			}
 			// This is reached only when every row has been handled without an exception. The
-			// reader is not closed separately here.
+			// reader is not closed separately here; on an exception the using releases both.
 			baglanti.Close();
 		}
 		catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, this.Text, DateTime.Now.ToString()); } //hata mesajı

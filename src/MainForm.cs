@@ -308,7 +308,7 @@ public sealed partial class MainForm : Form
 		{
 			try
 			{
-				System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(ConnectionFactory.ze());
+				using System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(ConnectionFactory.ze());
 				conn.Open();
 
 				System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select * from SABIT_AYLAR", conn);
@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form
 				// redraw them in bold.
 				dateCalendar.UpdateBoldedDates();
 				// Close is reached only on success. If opening, reading or parsing throws, the
-				// connection and the reader are left open until they are collected.
+				// using releases the connection and its reader.
 				conn.Close();
 			}
 			catch (Exception ex)

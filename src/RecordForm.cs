@@ -104,7 +104,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
             baglanti.Open();
 
             string ek = AppState.ds + StringTable.hb(2011265030);
@@ -147,7 +147,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
             baglanti.Open();
 
             string komut = StringTable.hb(2011266950) + selectedId + StringTable.hb(2011266642);
@@ -174,7 +174,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
             baglanti.Open();
 
             string updateKomut = StringTable.hb(2011266569) + AppState.du + StringTable.hb(2011266792) + AppState.du + StringTable.hb(2011266787) + selectedId + StringTable.hb(2011266642);
@@ -275,7 +275,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
             baglanti.Open();
             string komut = StringTable.hb(2011266540) + selectedId + StringTable.hb(2011266642);
             OleDbCommand cekKomutu = new OleDbCommand(komut, baglanti);

@@ -15,7 +15,7 @@ namespace System.Data.OleDb
         VarChar
     }
 
-    public sealed class OleDbConnection
+    public sealed class OleDbConnection : IDisposable
     {
         private readonly string dataSource;
         internal readonly SqliteConnection Inner;
@@ -50,6 +50,11 @@ namespace System.Data.OleDb
         public void Close()
         {
             Inner.Close();
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
     }
 
