@@ -1,18 +1,18 @@
 using System;
 
 /// <summary>
-/// Program geneli paylaşılan değerler. dp ... dw gizli SQL parçalarıdır; değerleri bu kodda yoktur.
+/// Program geneli paylaşılan değerler. SQL cümlelerinin ve sütun adlarının gizli parçalarıdır; değerleri bu kodda yoktur.
 /// </summary>
 public static class AppState
 {
-    public static string dp;
-    public static string dq;
-    public static string dr;
-    public static string ds;
-    public static string dt;
-    public static string du;
-    public static string dv;
-    public static string dw;
+    public static string EntryUpdateSql;
+    public static string CategoryParameter;
+    public static string AppointmentSelectSql;
+    public static string RecordInsertSql;
+    public static string NameColumn;
+    public static string PatientIdColumn;
+    public static string RecordIdColumn;
+    public static string DisplayNameColumn;
 
     public static bool IsDetailMode = false;
 }

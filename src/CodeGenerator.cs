@@ -9,7 +9,7 @@ public sealed class CodeGenerator
     /// <summary>
     /// Randevunun referans kodu: n harf ve rakamdan oluşan rastgele bir kod üretir.
     /// </summary>
-    public static string zd(int n)
+    public static string Generate(int n)
     {
         StringBuilder code = new StringBuilder(n);
         for (int i = 0; i < n; i++)

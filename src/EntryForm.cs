@@ -89,7 +89,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
             oleDbConnection.Open();
             string text = StringTable.hb(2011241408) + EntryForm.EntryTag + StringTable.hb(2011266642);
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
@@ -117,7 +117,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
             oleDbConnection.Open();
             OleDbDataAdapter oleDbDataAdapter = new OleDbDataAdapter(StringTable.hb(2011240728), oleDbConnection);
             DataTable dataTable = new DataTable();
@@ -149,7 +149,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
             string selectCommandText = string.Empty;
             if (this.searchTextBox.Text == StringTable.hb(2011265340))
             {
@@ -223,14 +223,14 @@ public sealed class EntryForm : Form
     {
         try
         {
-            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
             oleDbConnection.Open();
-            string text = StringTable.hb(2011240909) + AppState.dw + StringTable.hb(2011240884) + EntryForm.SelectedId + StringTable.hb(2011266642);
+            string text = StringTable.hb(2011240909) + AppState.DisplayNameColumn + StringTable.hb(2011240884) + EntryForm.SelectedId + StringTable.hb(2011266642);
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
             OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
             while (oleDbDataReader.Read())
             {
-                this.nameTextBox.Text = oleDbDataReader[StringTable.hb(2011266155)].ToString() + StringTable.hb(2011257600) + oleDbDataReader[AppState.dw ?? string.Empty].ToString();
+                this.nameTextBox.Text = oleDbDataReader[StringTable.hb(2011266155)].ToString() + StringTable.hb(2011257600) + oleDbDataReader[AppState.DisplayNameColumn ?? string.Empty].ToString();
                 this.contactTextBox.Text = oleDbDataReader[StringTable.hb(2011266092)].ToString() + StringTable.hb(2011240525) + oleDbDataReader[StringTable.hb(2011266075)].ToString();
             }
             oleDbConnection.Close();
@@ -284,12 +284,12 @@ public sealed class EntryForm : Form
     {
         try
         {
-            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
-            string cmdText = AppState.dp + StringTable.hb(2011240519) + EntryForm.EntryTag + StringTable.hb(2011266642);
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
+            string cmdText = AppState.EntryUpdateSql + StringTable.hb(2011240519) + EntryForm.EntryTag + StringTable.hb(2011266642);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(cmdText, oleDbConnection);
-            oleDbCommand.Parameters.Add(AppState.dq, OleDbType.Numeric);
-            oleDbCommand.Parameters[AppState.dq].Value = this.categoryComboBox.SelectedValue.ToString();
+            oleDbCommand.Parameters.Add(AppState.CategoryParameter, OleDbType.Numeric);
+            oleDbCommand.Parameters[AppState.CategoryParameter].Value = this.categoryComboBox.SelectedValue.ToString();
             oleDbCommand.Parameters.Add(StringTable.hb(2011240695), OleDbType.VarChar);
             oleDbCommand.Parameters[StringTable.hb(2011240695)].Value = this.noteTextBox.Text;
             oleDbCommand.Parameters.Add(StringTable.hb(2011240679), OleDbType.Numeric);
@@ -311,14 +311,14 @@ public sealed class EntryForm : Form
     {
         try
         {
-            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
-            string commandText = StringTable.hb(2011240587) + AppState.dv + StringTable.hb(2011242345);
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
+            string commandText = StringTable.hb(2011240587) + AppState.RecordIdColumn + StringTable.hb(2011242345);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(commandText, oleDbConnection);
-            oleDbCommand.Parameters.Add(StringTable.hb(2011266856) + AppState.dv, OleDbType.Numeric);
-            oleDbCommand.Parameters[StringTable.hb(2011266856) + AppState.dv].Value = EntryForm.SelectedId;
+            oleDbCommand.Parameters.Add(StringTable.hb(2011266856) + AppState.RecordIdColumn, OleDbType.Numeric);
+            oleDbCommand.Parameters[StringTable.hb(2011266856) + AppState.RecordIdColumn].Value = EntryForm.SelectedId;
             oleDbCommand.Parameters.Add(StringTable.hb(2011242373), OleDbType.VarChar);
-            EntryForm.ReferenceCode = CodeGenerator.zd(20);
+            EntryForm.ReferenceCode = CodeGenerator.Generate(20);
             oleDbCommand.Parameters[StringTable.hb(2011242373)].Value = EntryForm.ReferenceCode;
             oleDbCommand.Parameters.Add(StringTable.hb(2011242102), OleDbType.Numeric);
             oleDbCommand.Parameters[StringTable.hb(2011242102)].Value = this.categoryComboBox.SelectedValue.ToString();
@@ -371,7 +371,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
             string text = StringTable.hb(2011242125) + EntryForm.EntryTag + StringTable.hb(2011266642);
             oleDbConnection.Open();
             OleDbCommand oleDbCommand = new OleDbCommand(text, oleDbConnection);
@@ -394,7 +394,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            SetupForm.mz = this.GetIdByReference(EntryForm.ReferenceCode);
+            SetupForm.EntryId = this.GetIdByReference(EntryForm.ReferenceCode);
             SetupForm.na = StringTable.hb(2011264137);
             SetupForm anyPresentation = new SetupForm();
             anyPresentation.Show();
@@ -407,7 +407,7 @@ public sealed class EntryForm : Form
 
     private string GetIdByReference(string referenceCode)
     {
-        using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ze());
+        using OleDbConnection oleDbConnection = new OleDbConnection(ConnectionFactory.ConnectionString());
         oleDbConnection.Open();
         OleDbDataReader oleDbDataReader;
         string result = StringTable.hb(2011241766) + referenceCode + StringTable.hb(2011257252);
@@ -426,7 +426,7 @@ public sealed class EntryForm : Form
     {
         try
         {
-            SetupForm.mz = EntryForm.EntryTag;
+            SetupForm.EntryId = EntryForm.EntryTag;
             SetupForm.na = StringTable.hb(2011264137);
             SetupForm anyPresentation = new SetupForm();
             anyPresentation.Show();

@@ -19,7 +19,7 @@ public sealed partial class MainForm : Form
 			// has no row for the chosen day are therefore left as this call leaves them, not as
 			// the previous day's load left them.
 			InitializeLabelControls();
-			using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+			using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
 			baglanti.Open();
 			OleDbDataReader RD;
 			// The date goes into the command text as ToShortDateString, which follows the current
@@ -27,9 +27,9 @@ public sealed partial class MainForm : Form
 			// with different regional settings, so the stored dates must match that format for
 			// rows to be found.
 			string ss = StringTable.hb(2011257482) + dateCalendar.SelectionRange.Start.ToShortDateString() + StringTable.hb(2011257252);
-			// The command text is AppState.dr followed by the date filter built above, so the
-			// filter only works if AppState.dr ends where that filter can follow it.
-			OleDbCommand komut = new OleDbCommand(AppState.dr + ss, baglanti);
+			// The command text is AppState.AppointmentSelectSql followed by the date filter built
+			// above, so the filter only works if that text ends where the filter can follow it.
+			OleDbCommand komut = new OleDbCommand(AppState.AppointmentSelectSql + ss, baglanti);
 			RD = komut.ExecuteReader();
 			// One Color variable per slot. Each is only used to carry the parsed colour to its own
 			// label's ForeColor.

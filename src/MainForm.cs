@@ -308,7 +308,7 @@ public sealed partial class MainForm : Form
 		{
 			try
 			{
-				using System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(ConnectionFactory.ze());
+				using System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(ConnectionFactory.ConnectionString());
 				conn.Open();
 
 				System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select * from SABIT_AYLAR", conn);

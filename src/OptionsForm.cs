@@ -22,7 +22,7 @@ public sealed class OptionsForm : Form
     {
         try
         {
-            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
             baglanti.Open();
 
             OleDbCommand ekleKomutu = new OleDbCommand("insert into SABIT_AYLAR (CalisilacakTarih) values (?)", baglanti);

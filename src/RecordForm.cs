@@ -52,7 +52,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
 
             string updateSorgusu = string.Empty;
             if (txtSearch.Text == StringTable.hb(2011265340))
@@ -104,10 +104,10 @@ public sealed class RecordForm : Form
     {
         try
         {
-            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
             baglanti.Open();
 
-            string ek = AppState.ds + StringTable.hb(2011265030);
+            string ek = AppState.RecordInsertSql + StringTable.hb(2011265030);
 
             OleDbCommand kayitKomutu = new OleDbCommand(ek, baglanti);
 
@@ -115,8 +115,8 @@ public sealed class RecordForm : Form
             kayitKomutu.Parameters[StringTable.hb(2011266895)].Value = txtPatientsID.Text;
             kayitKomutu.Parameters.Add(StringTable.hb(2011266874), OleDbType.VarChar);
             kayitKomutu.Parameters[StringTable.hb(2011266874)].Value = txtID.Text;
-            kayitKomutu.Parameters.Add(StringTable.hb(2011266856) + AppState.dt, OleDbType.VarChar);
-            kayitKomutu.Parameters[StringTable.hb(2011266856) + AppState.dt].Value = txtNameandSurname.Text;
+            kayitKomutu.Parameters.Add(StringTable.hb(2011266856) + AppState.NameColumn, OleDbType.VarChar);
+            kayitKomutu.Parameters[StringTable.hb(2011266856) + AppState.NameColumn].Value = txtNameandSurname.Text;
             kayitKomutu.Parameters.Add(StringTable.hb(2011266848), OleDbType.VarChar);
             kayitKomutu.Parameters[StringTable.hb(2011266848)].Value = dtpRDate.Value.ToShortDateString();
             kayitKomutu.Parameters.Add(StringTable.hb(2011266835), OleDbType.VarChar);
@@ -147,7 +147,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
             baglanti.Open();
 
             string komut = StringTable.hb(2011266950) + selectedId + StringTable.hb(2011266642);
@@ -174,19 +174,19 @@ public sealed class RecordForm : Form
     {
         try
         {
-            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
             baglanti.Open();
 
-            string updateKomut = StringTable.hb(2011266569) + AppState.du + StringTable.hb(2011266792) + AppState.du + StringTable.hb(2011266787) + selectedId + StringTable.hb(2011266642);
+            string updateKomut = StringTable.hb(2011266569) + AppState.PatientIdColumn + StringTable.hb(2011266792) + AppState.PatientIdColumn + StringTable.hb(2011266787) + selectedId + StringTable.hb(2011266642);
 
             OleDbCommand duzenleKomutu = new OleDbCommand(updateKomut, baglanti);
 
-            duzenleKomutu.Parameters.Add(StringTable.hb(2011266856) + AppState.du, OleDbType.VarChar);
-            duzenleKomutu.Parameters[StringTable.hb(2011266856) + AppState.du].Value = txtPatientsID.Text;
+            duzenleKomutu.Parameters.Add(StringTable.hb(2011266856) + AppState.PatientIdColumn, OleDbType.VarChar);
+            duzenleKomutu.Parameters[StringTable.hb(2011266856) + AppState.PatientIdColumn].Value = txtPatientsID.Text;
             duzenleKomutu.Parameters.Add(StringTable.hb(2011266874), OleDbType.VarChar);
             duzenleKomutu.Parameters[StringTable.hb(2011266874)].Value = txtID.Text;
-            duzenleKomutu.Parameters.Add(StringTable.hb(2011266856) + AppState.dt, OleDbType.VarChar);
-            duzenleKomutu.Parameters[StringTable.hb(2011266856) + AppState.dt].Value = txtNameandSurname.Text;
+            duzenleKomutu.Parameters.Add(StringTable.hb(2011266856) + AppState.NameColumn, OleDbType.VarChar);
+            duzenleKomutu.Parameters[StringTable.hb(2011266856) + AppState.NameColumn].Value = txtNameandSurname.Text;
             duzenleKomutu.Parameters.Add(StringTable.hb(2011266848), OleDbType.VarChar);
             duzenleKomutu.Parameters[StringTable.hb(2011266848)].Value = dtpRDate.Value.ToShortDateString();
             duzenleKomutu.Parameters.Add(StringTable.hb(2011266835), OleDbType.VarChar);
@@ -275,7 +275,7 @@ public sealed class RecordForm : Form
     {
         try
         {
-            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ze());
+            using OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
             baglanti.Open();
             string komut = StringTable.hb(2011266540) + selectedId + StringTable.hb(2011266642);
             OleDbCommand cekKomutu = new OleDbCommand(komut, baglanti);

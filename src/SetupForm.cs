@@ -7,6 +7,6 @@ public sealed class SetupForm : Form
     /// Formu açan pencerelerin form oluşturulmadan önce bıraktığı değerler.
     /// </summary>
     public static string SetupValue = string.Empty;
-    public static string mz = string.Empty;
+    public static string EntryId = string.Empty;
     public static string na = string.Empty;
 }

@@ -70,7 +70,7 @@ public class EntryFormTests : UiTest
 
         Click(entry, "detailReportButton");
         Assert.Single(Open<SetupForm>());
-        Assert.Equal("5", SetupForm.mz);
+        Assert.Equal("5", SetupForm.EntryId);
         Assert.Equal(StringTable.hb(2011264137), SetupForm.na);
 
         // A delete that fails at the database is logged and does not ask for a reload.
