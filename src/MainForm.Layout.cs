@@ -20,19 +20,19 @@ public sealed partial class MainForm : Form
         // Reads images and the form icon from the resource file bound to MainForm. The keys passed
         // to GetObject must match the names in that file, or the cast to Image or Icon gets null.
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-        this.headerGroupBox = new System.Windows.Forms.GroupBox();
-        this.reloadButton = new System.Windows.Forms.Button();
-        this.card01Button3 = new System.Windows.Forms.Button();
+        this.sidePanelGroupBox = new System.Windows.Forms.GroupBox();
+        this.setupButton = new System.Windows.Forms.Button();
+        this.menuButton = new System.Windows.Forms.Button();
         // Owned by the components container, so the form's disposal frees the menu. The menu is
-        // attached to card01Button3 further down.
-        this.calendarContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-        this.contextMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-        this.contextMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-        this.card01Button2 = new System.Windows.Forms.Button();
-        this.card01Button1 = new System.Windows.Forms.Button();
+        // attached to menuButton further down.
+        this.sideContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+        this.reportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.detailOrListMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.newItemButton = new System.Windows.Forms.Button();
+        this.optionsButton = new System.Windows.Forms.Button();
         this.dateCalendar = new System.Windows.Forms.MonthCalendar();
-        this.headerButton = new System.Windows.Forms.Button();
-        this.footerGroupBox = new System.Windows.Forms.GroupBox();
+        this.recordsButton = new System.Windows.Forms.Button();
+        this.cardsGroupBox = new System.Windows.Forms.GroupBox();
         this.card08Panel = new System.Windows.Forms.Panel();
         this.EighteenthEntryLabel = new System.Windows.Forms.Label();
         this.SeventeenthEntryLabel = new System.Windows.Forms.Label();
@@ -232,16 +232,16 @@ public sealed partial class MainForm : Form
         // Created against the components container so the timer is disposed and stops with the
         // form. It is enabled below, so it starts ticking as soon as the form handle exists.
         this.refreshTimer = new System.Windows.Forms.Timer(this.components);
-        // Created after the other menu items, but it is placed between contextMenuItem1 and
-        // contextMenuItem2 in the menu's item list. Creation order does not decide menu order.
-        this.contextMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+        // Created after the other menu items, but it is placed between reportMenuItem and
+        // detailOrListMenuItem in the menu's item list. Creation order does not decide menu order.
+        this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         // Layout of each container is suspended before its children are added and positioned, so
         // one layout pass runs at the end and not one per property change. Each SuspendLayout here
         // has a ResumeLayout near the end of the method; an unpaired call would leave that
         // container's layout off.
-        this.headerGroupBox.SuspendLayout();
-        this.calendarContextMenu.SuspendLayout();
-        this.footerGroupBox.SuspendLayout();
+        this.sidePanelGroupBox.SuspendLayout();
+        this.sideContextMenu.SuspendLayout();
+        this.cardsGroupBox.SuspendLayout();
         this.card08Panel.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.card08Image1)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.card08Image2)).BeginInit();
@@ -316,116 +316,114 @@ public sealed partial class MainForm : Form
         // has been resumed.
         this.SuspendLayout();
         // 
-        // headerGroupBox
+        // sidePanelGroupBox
         // 
-        this.headerGroupBox.BackColor = Color.Transparent;
-        // The six side-panel controls are children of headerGroupBox, so their Location values are
+        this.sidePanelGroupBox.BackColor = Color.Transparent;
+        // The six side-panel controls are children of sidePanelGroupBox, so their Location values are
         // relative to the group box, not to the form.
-        this.headerGroupBox.Controls.Add(this.reloadButton);
-        this.headerGroupBox.Controls.Add(this.card01Button3);
-        this.headerGroupBox.Controls.Add(this.card01Button2);
-        this.headerGroupBox.Controls.Add(this.card01Button1);
-        this.headerGroupBox.Controls.Add(this.dateCalendar);
-        this.headerGroupBox.Controls.Add(this.headerButton);
-        // The side panel is 259 pixels wide starting at x=12, so it ends at x=271. footerGroupBox
+        this.sidePanelGroupBox.Controls.Add(this.setupButton);
+        this.sidePanelGroupBox.Controls.Add(this.menuButton);
+        this.sidePanelGroupBox.Controls.Add(this.newItemButton);
+        this.sidePanelGroupBox.Controls.Add(this.optionsButton);
+        this.sidePanelGroupBox.Controls.Add(this.dateCalendar);
+        this.sidePanelGroupBox.Controls.Add(this.recordsButton);
+        // The side panel is 259 pixels wide starting at x=12, so it ends at x=271. cardsGroupBox
         // starts at x=277, leaving a 6-pixel gap.
-        this.headerGroupBox.Location = new Point(12, 12);
-        this.headerGroupBox.Name = StringTable.hb(2011258165);
-        this.headerGroupBox.Size = new Size(259, 640);
-        this.headerGroupBox.TabIndex = 0;
-        this.headerGroupBox.TabStop = false;
-        this.headerGroupBox.Text = StringTable.hb(2011258130);
+        this.sidePanelGroupBox.Location = new Point(12, 12);
+        this.sidePanelGroupBox.Name = StringTable.hb(2011258165);
+        this.sidePanelGroupBox.Size = new Size(259, 640);
+        this.sidePanelGroupBox.TabIndex = 0;
+        this.sidePanelGroupBox.TabStop = false;
+        this.sidePanelGroupBox.Text = StringTable.hb(2011258130);
         // 
-        // reloadButton
+        // setupButton
         // 
-        this.reloadButton.BackColor = Color.WhiteSmoke;
+        this.setupButton.BackColor = Color.WhiteSmoke;
         // GetObject returns object, so the cast to Image is needed. If the key does not match the
         // resource file, the cast yields null and the button shows no image.
-        this.reloadButton.Image = (Image)(resources.GetObject(StringTable.hb(2011258360)));
-        this.reloadButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.setupButton.Image = (Image)(resources.GetObject(StringTable.hb(2011258360)));
+        this.setupButton.ImageAlign = ContentAlignment.MiddleLeft;
         // y=604 with height 30 ends at 634, inside the 640-pixel-high group box. This button sits
         // at the bottom, away from the buttons at the top of the panel.
-        this.reloadButton.Location = new Point(12, 604);
-        this.reloadButton.Name = StringTable.hb(2011258332);
-        this.reloadButton.Size = new Size(234, 30);
-        this.reloadButton.TabIndex = 6;
-        this.reloadButton.Text = StringTable.hb(2011258298);
-        this.reloadButton.UseVisualStyleBackColor = false;
-        // The handler is named OpenSetupForm, even though the field is called reloadButton.
-        this.reloadButton.Click += new EventHandler(this.OpenSetupForm);
+        this.setupButton.Location = new Point(12, 604);
+        this.setupButton.Name = StringTable.hb(2011258332);
+        this.setupButton.Size = new Size(234, 30);
+        this.setupButton.TabIndex = 6;
+        this.setupButton.Text = StringTable.hb(2011258298);
+        this.setupButton.UseVisualStyleBackColor = false;
+        this.setupButton.Click += new EventHandler(this.OpenSetupForm);
         // 
-        // card01Button3
+        // menuButton
         // 
-        this.card01Button3.BackColor = Color.WhiteSmoke;
-        // This button also shows calendarContextMenu on right-click. Its Click handler,
+        this.menuButton.BackColor = Color.WhiteSmoke;
+        // This button also shows sideContextMenu on right-click. Its Click handler,
         // ToggleContextMenu, opens the menu on left-click as well.
-        this.card01Button3.ContextMenuStrip = this.calendarContextMenu;
-        this.card01Button3.Image = (Image)(resources.GetObject(StringTable.hb(2011257979)));
-        this.card01Button3.ImageAlign = ContentAlignment.MiddleLeft;
+        this.menuButton.ContextMenuStrip = this.sideContextMenu;
+        this.menuButton.Image = (Image)(resources.GetObject(StringTable.hb(2011257979)));
+        this.menuButton.ImageAlign = ContentAlignment.MiddleLeft;
         // The top buttons are about 30 pixels apart, at y = 16, 47, 78 and 108. Each is 30 pixels
         // high, so neighbours touch or overlap by at most one pixel.
-        this.card01Button3.Location = new Point(12, 108);
-        this.card01Button3.Name = StringTable.hb(2011257956);
-        this.card01Button3.Size = new Size(234, 30);
-        this.card01Button3.TabIndex = 5;
-        this.card01Button3.Text = StringTable.hb(2011257943);
-        this.card01Button3.UseVisualStyleBackColor = false;
-        this.card01Button3.Click += new EventHandler(this.ToggleContextMenu);
+        this.menuButton.Location = new Point(12, 108);
+        this.menuButton.Name = StringTable.hb(2011257956);
+        this.menuButton.Size = new Size(234, 30);
+        this.menuButton.TabIndex = 5;
+        this.menuButton.Text = StringTable.hb(2011257943);
+        this.menuButton.UseVisualStyleBackColor = false;
+        this.menuButton.Click += new EventHandler(this.ToggleContextMenu);
         // 
-        // calendarContextMenu
+        // sideContextMenu
         // 
-        this.calendarContextMenu.Items.AddRange(new ToolStripItem[] {
-        this.contextMenuItem1,
-        this.contextMenuItem3,
-        this.contextMenuItem2});
-        this.calendarContextMenu.Name = StringTable.hb(2011257908);
+        this.sideContextMenu.Items.AddRange(new ToolStripItem[] {
+        this.reportMenuItem,
+        this.helpMenuItem,
+        this.detailOrListMenuItem});
+        this.sideContextMenu.Name = StringTable.hb(2011257908);
         // Height 92 comes from the designer. Each of the three items is 22 pixels high.
-        this.calendarContextMenu.Size = new Size(188, 92);
+        this.sideContextMenu.Size = new Size(188, 92);
         // 
-        // contextMenuItem1
+        // reportMenuItem
         // 
-        this.contextMenuItem1.BackColor = Color.WhiteSmoke;
-        this.contextMenuItem1.Name = StringTable.hb(2011257873);
-        this.contextMenuItem1.Size = new Size(187, 22);
-        this.contextMenuItem1.Text = StringTable.hb(2011258103);
-        this.contextMenuItem1.Click += new EventHandler(this.OpenReportForm);
+        this.reportMenuItem.BackColor = Color.WhiteSmoke;
+        this.reportMenuItem.Name = StringTable.hb(2011257873);
+        this.reportMenuItem.Size = new Size(187, 22);
+        this.reportMenuItem.Text = StringTable.hb(2011258103);
+        this.reportMenuItem.Click += new EventHandler(this.OpenReportForm);
         // 
-        // contextMenuItem2
+        // detailOrListMenuItem
         // 
-        this.contextMenuItem2.BackColor = Color.WhiteSmoke;
-        this.contextMenuItem2.Name = StringTable.hb(2011258052);
-        this.contextMenuItem2.Size = new Size(187, 22);
-        this.contextMenuItem2.Text = StringTable.hb(2011258011);
+        this.detailOrListMenuItem.BackColor = Color.WhiteSmoke;
+        this.detailOrListMenuItem.Name = StringTable.hb(2011258052);
+        this.detailOrListMenuItem.Size = new Size(187, 22);
+        this.detailOrListMenuItem.Text = StringTable.hb(2011258011);
         // The handler name says it opens either a detail form or a list form. Which one is decided
         // inside the handler.
-        this.contextMenuItem2.Click += new EventHandler(this.OpenDetailOrListForm);
+        this.detailOrListMenuItem.Click += new EventHandler(this.OpenDetailOrListForm);
         // 
-        // card01Button2
+        // newItemButton
         // 
-        this.card01Button2.BackColor = Color.WhiteSmoke;
-        this.card01Button2.Image = (Image)(resources.GetObject(StringTable.hb(2011255666)));
-        this.card01Button2.ImageAlign = ContentAlignment.MiddleLeft;
-        this.card01Button2.Location = new Point(12, 78);
-        this.card01Button2.Name = StringTable.hb(2011255643);
-        this.card01Button2.Size = new Size(234, 30);
-        this.card01Button2.TabIndex = 4;
-        this.card01Button2.Text = StringTable.hb(2011255630);
-        this.card01Button2.UseVisualStyleBackColor = false;
-        // OpenBiForm is used as it is named.
-        this.card01Button2.Click += new EventHandler(this.OpenBiForm);
+        this.newItemButton.BackColor = Color.WhiteSmoke;
+        this.newItemButton.Image = (Image)(resources.GetObject(StringTable.hb(2011255666)));
+        this.newItemButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.newItemButton.Location = new Point(12, 78);
+        this.newItemButton.Name = StringTable.hb(2011255643);
+        this.newItemButton.Size = new Size(234, 30);
+        this.newItemButton.TabIndex = 4;
+        this.newItemButton.Text = StringTable.hb(2011255630);
+        this.newItemButton.UseVisualStyleBackColor = false;
+        this.newItemButton.Click += new EventHandler(this.OpenNewItemForm);
         // 
-        // card01Button1
+        // optionsButton
         // 
-        this.card01Button1.BackColor = Color.WhiteSmoke;
-        this.card01Button1.Image = (Image)(resources.GetObject(StringTable.hb(2011255573)));
-        this.card01Button1.ImageAlign = ContentAlignment.MiddleLeft;
-        this.card01Button1.Location = new Point(12, 47);
-        this.card01Button1.Name = StringTable.hb(2011255799);
-        this.card01Button1.Size = new Size(234, 30);
-        this.card01Button1.TabIndex = 3;
-        this.card01Button1.Text = StringTable.hb(2011255763);
-        this.card01Button1.UseVisualStyleBackColor = false;
-        this.card01Button1.Click += new EventHandler(this.OpenOptionsForm);
+        this.optionsButton.BackColor = Color.WhiteSmoke;
+        this.optionsButton.Image = (Image)(resources.GetObject(StringTable.hb(2011255573)));
+        this.optionsButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.optionsButton.Location = new Point(12, 47);
+        this.optionsButton.Name = StringTable.hb(2011255799);
+        this.optionsButton.Size = new Size(234, 30);
+        this.optionsButton.TabIndex = 3;
+        this.optionsButton.Text = StringTable.hb(2011255763);
+        this.optionsButton.UseVisualStyleBackColor = false;
+        this.optionsButton.Click += new EventHandler(this.OpenOptionsForm);
         // 
         // dateCalendar
         // 
@@ -437,46 +435,46 @@ public sealed partial class MainForm : Form
         // not only for mouse clicks.
         this.dateCalendar.DateChanged += new DateRangeEventHandler(this.OnDateRangeChanged);
         // 
-        // headerButton
+        // recordsButton
         // 
-        this.headerButton.BackColor = Color.WhiteSmoke;
-        this.headerButton.Image = (Image)(resources.GetObject(StringTable.hb(2011255704)));
-        this.headerButton.ImageAlign = ContentAlignment.MiddleLeft;
-        this.headerButton.Location = new Point(12, 16);
-        this.headerButton.Name = StringTable.hb(2011255687);
-        this.headerButton.Size = new Size(234, 30);
-        this.headerButton.TabIndex = 1;
-        this.headerButton.Text = StringTable.hb(2011255392);
-        this.headerButton.UseVisualStyleBackColor = false;
-        this.headerButton.Click += new EventHandler(this.OnOpenDetailsClick);
+        this.recordsButton.BackColor = Color.WhiteSmoke;
+        this.recordsButton.Image = (Image)(resources.GetObject(StringTable.hb(2011255704)));
+        this.recordsButton.ImageAlign = ContentAlignment.MiddleLeft;
+        this.recordsButton.Location = new Point(12, 16);
+        this.recordsButton.Name = StringTable.hb(2011255687);
+        this.recordsButton.Size = new Size(234, 30);
+        this.recordsButton.TabIndex = 1;
+        this.recordsButton.Text = StringTable.hb(2011255392);
+        this.recordsButton.UseVisualStyleBackColor = false;
+        this.recordsButton.Click += new EventHandler(this.OpenRecordForm);
         // 
-        // footerGroupBox
+        // cardsGroupBox
         // 
-        this.footerGroupBox.BackColor = Color.Transparent;
+        this.cardsGroupBox.BackColor = Color.Transparent;
         // All fourteen cards are added here. Controls added earlier have a lower z-order index,
         // but the cards do not overlap, so this order only affects tab and iteration order.
-        this.footerGroupBox.Controls.Add(this.card08Panel);
-        this.footerGroupBox.Controls.Add(this.card09Panel);
-        this.footerGroupBox.Controls.Add(this.card10Panel);
-        this.footerGroupBox.Controls.Add(this.card11Panel);
-        this.footerGroupBox.Controls.Add(this.card12Panel);
-        this.footerGroupBox.Controls.Add(this.card13Panel);
-        this.footerGroupBox.Controls.Add(this.card14Panel);
-        this.footerGroupBox.Controls.Add(this.card02Panel);
-        this.footerGroupBox.Controls.Add(this.card03Panel);
-        this.footerGroupBox.Controls.Add(this.card04Panel);
-        this.footerGroupBox.Controls.Add(this.card05Panel);
-        this.footerGroupBox.Controls.Add(this.card06Panel);
-        this.footerGroupBox.Controls.Add(this.card07Panel);
-        this.footerGroupBox.Controls.Add(this.card01Panel);
+        this.cardsGroupBox.Controls.Add(this.card08Panel);
+        this.cardsGroupBox.Controls.Add(this.card09Panel);
+        this.cardsGroupBox.Controls.Add(this.card10Panel);
+        this.cardsGroupBox.Controls.Add(this.card11Panel);
+        this.cardsGroupBox.Controls.Add(this.card12Panel);
+        this.cardsGroupBox.Controls.Add(this.card13Panel);
+        this.cardsGroupBox.Controls.Add(this.card14Panel);
+        this.cardsGroupBox.Controls.Add(this.card02Panel);
+        this.cardsGroupBox.Controls.Add(this.card03Panel);
+        this.cardsGroupBox.Controls.Add(this.card04Panel);
+        this.cardsGroupBox.Controls.Add(this.card05Panel);
+        this.cardsGroupBox.Controls.Add(this.card06Panel);
+        this.cardsGroupBox.Controls.Add(this.card07Panel);
+        this.cardsGroupBox.Controls.Add(this.card01Panel);
         // Two columns of seven cards. The left column is at x=6 and the right at x=365; each card
         // is 350 wide, so the columns are 9 pixels apart.
-        this.footerGroupBox.Location = new Point(277, 12);
-        this.footerGroupBox.Name = StringTable.hb(2011255382);
-        this.footerGroupBox.Size = new Size(721, 640);
-        this.footerGroupBox.TabIndex = 1;
-        this.footerGroupBox.TabStop = false;
-        this.footerGroupBox.Text = StringTable.hb(2011255359);
+        this.cardsGroupBox.Location = new Point(277, 12);
+        this.cardsGroupBox.Name = StringTable.hb(2011255382);
+        this.cardsGroupBox.Size = new Size(721, 640);
+        this.cardsGroupBox.TabIndex = 1;
+        this.cardsGroupBox.TabStop = false;
+        this.cardsGroupBox.Text = StringTable.hb(2011255359);
         // 
         // card08Panel
         // 
@@ -2870,20 +2868,20 @@ public sealed partial class MainForm : Form
         // 
         this.refreshTimer.Enabled = true;
         // With an interval of 1000 ms, the view refreshes once a second. Tick runs on the UI
-        // thread, so OnShownRefresh can touch controls directly, but it must finish well within
+        // thread, so OnRefreshTimerTick can touch controls directly, but it must finish well within
         // the interval or the UI will lag.
         this.refreshTimer.Interval = 1000;
-        // The Tick handler is OnShownRefresh, so the same refresh method runs on every tick.
-        this.refreshTimer.Tick += new EventHandler(this.OnShownRefresh);
+        // The Tick handler is OnRefreshTimerTick, so the same refresh method runs on every tick.
+        this.refreshTimer.Tick += new EventHandler(this.OnRefreshTimerTick);
         // 
-        // contextMenuItem3
+        // helpMenuItem
         // 
-        this.contextMenuItem3.BackColor = Color.WhiteSmoke;
-        this.contextMenuItem3.Name = StringTable.hb(2011252006);
-        this.contextMenuItem3.Size = new Size(187, 22);
-        this.contextMenuItem3.Text = StringTable.hb(2011252220);
+        this.helpMenuItem.BackColor = Color.WhiteSmoke;
+        this.helpMenuItem.Name = StringTable.hb(2011252006);
+        this.helpMenuItem.Size = new Size(187, 22);
+        this.helpMenuItem.Text = StringTable.hb(2011252220);
         // The third menu item, shown between item1 and item2, is wired to OpenHelpLink.
-        this.contextMenuItem3.Click += new EventHandler(this.OpenHelpLink);
+        this.helpMenuItem.Click += new EventHandler(this.OpenHelpLink);
         // 
         // MainForm
         // 
@@ -2897,8 +2895,8 @@ public sealed partial class MainForm : Form
         this.ClientSize = new Size(1009, 662);
         // The card area is added before the side panel. The two do not overlap, so this order only
         // affects z-order and tab order.
-        this.Controls.Add(this.footerGroupBox);
-        this.Controls.Add(this.headerGroupBox);
+        this.Controls.Add(this.cardsGroupBox);
+        this.Controls.Add(this.sidePanelGroupBox);
         // Double buffering reduces the flicker from the once-a-second refresh that rewrites the
         // labels.
         this.DoubleBuffered = true;
@@ -2915,9 +2913,9 @@ public sealed partial class MainForm : Form
         this.ClientSizeChanged += new EventHandler(this.OnResizeLayout);
         // ResumeLayout(false) turns layout back on without an immediate pass. The one pass runs
         // after everything is resumed.
-        this.headerGroupBox.ResumeLayout(false);
-        this.calendarContextMenu.ResumeLayout(false);
-        this.footerGroupBox.ResumeLayout(false);
+        this.sidePanelGroupBox.ResumeLayout(false);
+        this.sideContextMenu.ResumeLayout(false);
+        this.cardsGroupBox.ResumeLayout(false);
         this.card08Panel.ResumeLayout(false);
         // PerformLayout is called on each card so AutoSize labels and images measure their final
         // text and image once the card's layout is resumed.

@@ -124,10 +124,10 @@ public sealed partial class MainForm: Form
         catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
-    /// Runs when the form is shown. The LaunchCount flag makes the first load happen only once;
-    /// resetting it to zero before loading means a later Shown event does nothing.
+    /// Runs on each tick of the refresh timer. The LaunchCount flag makes the load happen only once
+    /// per change; resetting it to zero before loading means a later tick does nothing.
     /// </summary>
-    private void OnShownRefresh(object sender, EventArgs e) // tarih değiştir tetikleme
+    private void OnRefreshTimerTick(object sender, EventArgs e) // tarih değiştir tetikleme
     {
         // Entries for the selected date are loaded before the bolded dates are marked on the
         // calendar. An exception in either step is only logged, and since the flag is already
@@ -135,37 +135,37 @@ public sealed partial class MainForm: Form
         try { if (LaunchCount == 1) { LaunchCount = 0; LoadEventsForSelectedDate(); LoadBoldedDates(); } } catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }
     /// <summary>
-    /// Keeps the slot panels split into two equal columns inside the footer group box as the window
+    /// Keeps the slot panels split into two equal columns inside the cards group box as the window
     /// is resized.
     /// </summary>
     private void OnResizeLayout(object sender, EventArgs e) // panel genişliklerini ayarlama
     {
         try
         {
-            // The footer takes whatever width the header group box leaves, minus 40 pixels. For
-            // example, a 1200-pixel form with a 300-pixel header gives 860. On a very narrow
+            // The cards group box takes whatever width the side panel leaves, minus 40 pixels. For
+            // example, a 1200-pixel form with a 300-pixel side panel gives 860. On a very narrow
             // window this can go to zero or below.
-            footerGroupBox.Width = this.Width - headerGroupBox.Width - 40;
-            // Panels 01 to 07 form the left column: each is half the footer width minus 10, so
-            // with an 860-pixel footer each is 420 wide. Their Left is never changed here and
+            cardsGroupBox.Width = this.Width - sidePanelGroupBox.Width - 40;
+            // Panels 01 to 07 form the left column: each is half the cards width minus 10, so
+            // with an 860-pixel cards group box each is 420 wide. Their Left is never changed here and
             // stays where the designer placed them.
-            card01Panel.Width = footerGroupBox.Width / 2 - 10;
+            card01Panel.Width = cardsGroupBox.Width / 2 - 10;
             // Panels 08 to 14 form the right column: each has the same width and starts at half
-            // the footer width plus 5. With an 860-pixel footer that is Left 435 and width 420.
+            // the cards width plus 5. With an 860-pixel cards group box that is Left 435 and width 420.
             // Each right-hand panel is set right after its left-hand partner.
-            card14Panel.Width = footerGroupBox.Width / 2 - 10; card14Panel.Left = footerGroupBox.Width / 2 + 5;
-            card07Panel.Width = footerGroupBox.Width / 2 - 10;
-            card13Panel.Width = footerGroupBox.Width / 2 - 10; card13Panel.Left = footerGroupBox.Width / 2 + 5;
-            card06Panel.Width = footerGroupBox.Width / 2 - 10;
-            card12Panel.Width = footerGroupBox.Width / 2 - 10; card12Panel.Left = footerGroupBox.Width / 2 + 5;
-            card05Panel.Width = footerGroupBox.Width / 2 - 10;
-            card11Panel.Width = footerGroupBox.Width / 2 - 10; card11Panel.Left = footerGroupBox.Width / 2 + 5;
-            card04Panel.Width = footerGroupBox.Width / 2 - 10;
-            card10Panel.Width = footerGroupBox.Width / 2 - 10; card10Panel.Left = footerGroupBox.Width / 2 + 5;
-            card03Panel.Width = footerGroupBox.Width / 2 - 10;
-            card09Panel.Width = footerGroupBox.Width / 2 - 10; card09Panel.Left = footerGroupBox.Width / 2 + 5;
-            card02Panel.Width = footerGroupBox.Width / 2 - 10;
-            card08Panel.Width = footerGroupBox.Width / 2 - 10; card08Panel.Left = footerGroupBox.Width / 2 + 5;
+            card14Panel.Width = cardsGroupBox.Width / 2 - 10; card14Panel.Left = cardsGroupBox.Width / 2 + 5;
+            card07Panel.Width = cardsGroupBox.Width / 2 - 10;
+            card13Panel.Width = cardsGroupBox.Width / 2 - 10; card13Panel.Left = cardsGroupBox.Width / 2 + 5;
+            card06Panel.Width = cardsGroupBox.Width / 2 - 10;
+            card12Panel.Width = cardsGroupBox.Width / 2 - 10; card12Panel.Left = cardsGroupBox.Width / 2 + 5;
+            card05Panel.Width = cardsGroupBox.Width / 2 - 10;
+            card11Panel.Width = cardsGroupBox.Width / 2 - 10; card11Panel.Left = cardsGroupBox.Width / 2 + 5;
+            card04Panel.Width = cardsGroupBox.Width / 2 - 10;
+            card10Panel.Width = cardsGroupBox.Width / 2 - 10; card10Panel.Left = cardsGroupBox.Width / 2 + 5;
+            card03Panel.Width = cardsGroupBox.Width / 2 - 10;
+            card09Panel.Width = cardsGroupBox.Width / 2 - 10; card09Panel.Left = cardsGroupBox.Width / 2 + 5;
+            card02Panel.Width = cardsGroupBox.Width / 2 - 10;
+            card08Panel.Width = cardsGroupBox.Width / 2 - 10; card08Panel.Left = cardsGroupBox.Width / 2 + 5;
         }
         catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message, Text, DateTime.Now.ToString()); }
     }

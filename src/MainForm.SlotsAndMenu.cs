@@ -477,7 +477,7 @@ public sealed partial class MainForm : Form
     /// Every click creates a new, independent window; nothing prevents several from being open at
     /// once.
     /// </summary>
-    private void OpenBiForm(object sender, EventArgs e)
+    private void OpenNewItemForm(object sender, EventArgs e)
     {
         try
         {
@@ -496,20 +496,20 @@ public sealed partial class MainForm : Form
         {
             // The flag alternates on each click, so the first click shows the menu and the next
             // hides it.
-            if (!isLoading)
+            if (!contextMenuShown)
             {
-                isLoading = true;
-                calendarContextMenu.Show();
+                contextMenuShown = true;
+                sideContextMenu.Show();
                 // The position is set after Show and is offset from the button by 45 to the right
                 // and 60 down, in the container's coordinates.
-                calendarContextMenu.Left = card01Button3.Left+45;
-                calendarContextMenu.Top = card01Button3.Top +60;
+                sideContextMenu.Left = menuButton.Left+45;
+                sideContextMenu.Top = menuButton.Top +60;
 
             }
-            else if (isLoading)
+            else if (contextMenuShown)
             {
-                isLoading = false;
-                calendarContextMenu.Hide();
+                contextMenuShown = false;
+                sideContextMenu.Hide();
             }
 
         }

@@ -3,11 +3,11 @@ using System.Windows.Forms;
 
 public sealed partial class MainForm : Form
 	{
-		private bool isLoading;
+		private bool contextMenuShown;
 		private System.ComponentModel.IContainer components;
-		private GroupBox headerGroupBox;
-		private Button headerButton;
-		private GroupBox footerGroupBox;
+		private GroupBox sidePanelGroupBox;
+		private Button recordsButton;
+		private GroupBox cardsGroupBox;
 		private Panel card01Panel;
 		private PictureBox card01Image1;
 		private Label card01Label1;
@@ -23,9 +23,9 @@ public sealed partial class MainForm : Form
 		private Label card01Label7;
 		private Label card01Label8;
 		private Label card01Label9;
-		private Button card01Button1;
-		private Button card01Button2;
-		private Button card01Button3;
+		private Button optionsButton;
+		private Button newItemButton;
+		private Button menuButton;
 		private Panel card02Panel;
 		private Label card02Label1;
 		private Label card02Label2;
@@ -208,12 +208,12 @@ public sealed partial class MainForm : Form
 		private PictureBox card14Image4;
 		private Label card14Label8;
 		private Label card14Label9;
-		private ContextMenuStrip calendarContextMenu;
-		private Button reloadButton;
+		private ContextMenuStrip sideContextMenu;
+		private Button setupButton;
 		private MonthCalendar dateCalendar;
-		private ToolStripMenuItem contextMenuItem1;
-		private ToolStripMenuItem contextMenuItem2;
-		private ToolStripMenuItem contextMenuItem3;
+		private ToolStripMenuItem reportMenuItem;
+		private ToolStripMenuItem detailOrListMenuItem;
+		private ToolStripMenuItem helpMenuItem;
 
 		/// <summary>
 		/// Both declarations use the ANSI form of the kernel32 profile functions. The
@@ -241,7 +241,7 @@ public sealed partial class MainForm : Form
 		public static int LaunchCount = 0;
 		#endregion
 
-		private void OnOpenDetailsClick(object sender, EventArgs e)
+		private void OpenRecordForm(object sender, EventArgs e)
 		{
 			try
 			{

@@ -89,15 +89,15 @@ public class MainFormTests : UiTest
     public void TheContextMenuButtonShowsThenHidesTheMenu()
     {
         MainForm form = ShowMainForm();
-        ContextMenuStrip menu = Field<ContextMenuStrip>(form, "calendarContextMenu");
+        ContextMenuStrip menu = Field<ContextMenuStrip>(form, "sideContextMenu");
 
-        Click(form, "card01Button3");
+        Click(form, "menuButton");
         Assert.True(menu.Visible);
 
-        Click(form, "card01Button3");
+        Click(form, "menuButton");
         Assert.False(menu.Visible);
 
-        Click(form, "card01Button3");
+        Click(form, "menuButton");
         Assert.True(menu.Visible);
     }
 
@@ -110,15 +110,15 @@ public class MainFormTests : UiTest
         form.Width = 1100;
         Pump(50);
 
-        int footer = Field<GroupBox>(form, "footerGroupBox").Width;
-        Assert.Equal(1100 - Field<GroupBox>(form, "headerGroupBox").Width - 40, footer);
+        int cardsWidth = Field<GroupBox>(form, "cardsGroupBox").Width;
+        Assert.Equal(1100 - Field<GroupBox>(form, "sidePanelGroupBox").Width - 40, cardsWidth);
         for (int card = 1; card <= 14; card++)
         {
             Panel panel = Field<Panel>(form, string.Format("card{0:00}Panel", card));
-            Assert.Equal(footer / 2 - 10, panel.Width);
+            Assert.Equal(cardsWidth / 2 - 10, panel.Width);
             if (card >= 8)
             {
-                Assert.Equal(footer / 2 + 5, panel.Left);
+                Assert.Equal(cardsWidth / 2 + 5, panel.Left);
             }
         }
     }
@@ -128,21 +128,21 @@ public class MainFormTests : UiTest
     {
         MainForm form = ShowMainForm();
 
-        Click(form, "headerButton");
+        Click(form, "recordsButton");
         Assert.Single(Open<RecordForm>());
-        Click(form, "card01Button1");
+        Click(form, "optionsButton");
         Assert.Single(Open<OptionsForm>());
-        Click(form, "card01Button2");
+        Click(form, "newItemButton");
         Assert.Single(Open<NewItemForm>());
-        Field<ToolStripMenuItem>(form, "contextMenuItem1").PerformClick();
+        Field<ToolStripMenuItem>(form, "reportMenuItem").PerformClick();
         Assert.Single(Open<ReportForm>());
-        Field<ToolStripMenuItem>(form, "contextMenuItem2").PerformClick();
+        Field<ToolStripMenuItem>(form, "detailOrListMenuItem").PerformClick();
         Assert.Single(Open<ListForm>());
         Assert.Empty(Open<DetailForm>());
         AppState.IsDetailMode = true;
-        Field<ToolStripMenuItem>(form, "contextMenuItem2").PerformClick();
+        Field<ToolStripMenuItem>(form, "detailOrListMenuItem").PerformClick();
         Assert.Single(Open<DetailForm>());
-        Click(form, "reloadButton");
+        Click(form, "setupButton");
         Assert.Single(Open<SetupForm>());
         Assert.Equal(StringTable.hb(2011258211), SetupForm.SetupValue);
     }

@@ -9,7 +9,7 @@ public class OptionsFormTests : UiTest
     public void AnAddedWorkingDayIsStoredAndBoldOnTheMainCalendar()
     {
         MainForm main = ShowMainForm();
-        Click(main, "card01Button1");
+        Click(main, "optionsButton");
         OptionsForm options = Open<OptionsForm>().Single();
         DateTime day = new DateTime(2027, 2, 3);
         Field<DateTimePicker>(options, "dtpWorkDate").Value = day;

@@ -9,7 +9,7 @@ public class RecordFormTests : UiTest
 
     public RecordFormTests()
     {
-        Click(ShowMainForm(), "headerButton");
+        Click(ShowMainForm(), "recordsButton");
         form = Open<RecordForm>().Single();
     }
 
