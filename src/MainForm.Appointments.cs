@@ -26,14 +26,11 @@ public sealed partial class MainForm : Form
 			// culture's short date pattern. The same day can become different text on machines
 			// with different regional settings, so the stored dates must match that format for
 			// rows to be found.
-			string ss = StringTable.hb(2011257482) + dateCalendar.SelectionRange.Start.ToShortDateString() + StringTable.hb(2011257252);
+			string dateFilter = StringTable.hb(2011257482) + dateCalendar.SelectionRange.Start.ToShortDateString() + StringTable.hb(2011257252);
 			// The command text is AppState.AppointmentSelectSql followed by the date filter built
 			// above, so the filter only works if that text ends where the filter can follow it.
-			OleDbCommand komut = new OleDbCommand(AppState.AppointmentSelectSql + ss, baglanti);
+			OleDbCommand komut = new OleDbCommand(AppState.AppointmentSelectSql + dateFilter, baglanti);
 			RD = komut.ExecuteReader();
-			// One Color variable per slot. Each is only used to carry the parsed colour to its own
-			// label's ForeColor.
-			Color nm, renk1, renk2, renk3, renk4, renk5, renk6, renk7, renk8, renk9, renk10, renk11, renk12, renk13, renk14, renk15, renk16, renk17, renk18, renk19, renk20, renk21, renk22, renk23, renk24, renk25, renk26, renk27, renk28, renk29, renk30, renk31, renk32, renk33, renk34, renk35, renk36, renk37, renk38, renk39, renk40, renk41, renk42, renk43, renk44, renk45, renk46, renk47, renk48, renk49, renk50, renk51, renk52, renk53, renk54, renk55;
 			// Rows are handled in the order the reader returns them. If two rows share the same
 			// slot value, the later row overwrites the earlier one's text, Tag and colour, so only
 			// the last one stays visible.
@@ -54,8 +51,7 @@ public sealed partial class MainForm : Form
 					// The colour is a fixed prefix plus the stored column value, parsed by
 					// ColorTranslator.FromHtml. A value it cannot parse throws, jumps to the
 					// catch, and stops every later row from being shown.
-					nm = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card01Label4.ForeColor = nm;
+					card01Label4.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					// The replacement runs before the length check, so the 90-character limit
 					// applies to the text as it will be shown.
 					card01Label4.Text = card01Label4.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
@@ -72,8 +68,7 @@ public sealed partial class MainForm : Form
 				{
 					card01Label7.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card01Label7.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk1 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card01Label7.ForeColor = renk1;
+					card01Label7.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card01Label7.Text = card01Label7.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card01Label7.Text.Length > 90)
 					{
@@ -88,8 +83,7 @@ public sealed partial class MainForm : Form
 				{
 					card01Label9.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card01Label9.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk2 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card01Label9.ForeColor = renk2;
+					card01Label9.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card01Label9.Text = card01Label9.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card01Label9.Text.Length > 90)
 					{
@@ -100,8 +94,7 @@ public sealed partial class MainForm : Form
 				{
 					card01Label8.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card01Label8.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk3 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card01Label8.ForeColor = renk3;
+					card01Label8.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card01Label8.Text = card01Label8.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card01Label8.Text.Length > 90)
 					{
@@ -112,8 +105,7 @@ public sealed partial class MainForm : Form
 				{
 					card07Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card07Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk4 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card07Label6.ForeColor = renk4;
+					card07Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card07Label6.Text = card07Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card07Label6.Text.Length > 90)
 					{
@@ -124,8 +116,7 @@ public sealed partial class MainForm : Form
 				{
 					card07Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card07Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk5 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card07Label5.ForeColor = renk5;
+					card07Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card07Label5.Text = card07Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card07Label5.Text.Length > 90)
 					{
@@ -136,8 +127,7 @@ public sealed partial class MainForm : Form
 				{
 					card07Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card07Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk6 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card07Label2.ForeColor = renk6;
+					card07Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card07Label2.Text = card07Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card07Label2.Text.Length > 90)
 					{
@@ -148,8 +138,7 @@ public sealed partial class MainForm : Form
 				{
 					card07Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card07Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk7 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card07Label1.ForeColor = renk7;
+					card07Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card07Label1.Text = card07Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card07Label1.Text.Length > 90)
 					{
@@ -160,8 +149,7 @@ public sealed partial class MainForm : Form
 				{
 					card06Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card06Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk8 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card06Label6.ForeColor = renk8;
+					card06Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card06Label6.Text = card06Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card06Label6.Text.Length > 90)
 					{
@@ -172,8 +160,7 @@ public sealed partial class MainForm : Form
 				{
 					card06Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card06Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk9 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card06Label5.ForeColor = renk9;
+					card06Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card06Label5.Text = card06Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card06Label5.Text.Length > 90)
 					{
@@ -184,8 +171,7 @@ public sealed partial class MainForm : Form
 				{
 					card06Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card06Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk10 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card06Label2.ForeColor = renk10;
+					card06Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card06Label2.Text = card06Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card06Label2.Text.Length > 90)
 					{
@@ -196,8 +182,7 @@ public sealed partial class MainForm : Form
 				{
 					card06Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card06Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk11 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card06Label1.ForeColor = renk11;
+					card06Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card06Label1.Text = card06Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card06Label1.Text.Length > 90)
 					{
@@ -208,8 +193,7 @@ public sealed partial class MainForm : Form
 				{
 					card05Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card05Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk12 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card05Label6.ForeColor = renk12;
+					card05Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card05Label6.Text = card05Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card05Label6.Text.Length > 90)
 					{
@@ -220,8 +204,7 @@ public sealed partial class MainForm : Form
 				{
 					card05Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card05Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk13 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card05Label5.ForeColor = renk13;
+					card05Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card05Label5.Text = card05Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card05Label5.Text.Length > 90)
 					{
@@ -232,8 +215,7 @@ public sealed partial class MainForm : Form
 				{
 					card05Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card05Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk14 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card05Label2.ForeColor = renk14;
+					card05Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card05Label2.Text = card05Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card05Label2.Text.Length > 90)
 					{
@@ -244,8 +226,7 @@ public sealed partial class MainForm : Form
 				{
 					card05Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card05Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk15 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card05Label1.ForeColor = renk15;
+					card05Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card05Label1.Text = card05Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card05Label1.Text.Length > 90)
 					{
@@ -256,8 +237,7 @@ public sealed partial class MainForm : Form
 				{
 					card04Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card04Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk16 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card04Label6.ForeColor = renk16;
+					card04Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card04Label6.Text = card04Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card04Label6.Text.Length > 90)
 					{
@@ -268,8 +248,7 @@ public sealed partial class MainForm : Form
 				{
 					card04Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card04Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk17 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card04Label5.ForeColor = renk17;
+					card04Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card04Label5.Text = card04Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card04Label5.Text.Length > 90)
 					{
@@ -280,8 +259,7 @@ public sealed partial class MainForm : Form
 				{
 					card04Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card04Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk18 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card04Label2.ForeColor = renk18;
+					card04Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card04Label2.Text = card04Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card04Label2.Text.Length > 90)
 					{
@@ -292,8 +270,7 @@ public sealed partial class MainForm : Form
 				{
 					card04Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card04Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk19 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card04Label1.ForeColor = renk19;
+					card04Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card04Label1.Text = card04Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card04Label1.Text.Length > 90)
 					{
@@ -304,8 +281,7 @@ public sealed partial class MainForm : Form
 				{
 					card03Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card03Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk20 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card03Label6.ForeColor = renk20;
+					card03Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card03Label6.Text = card03Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card03Label6.Text.Length > 90)
 					{
@@ -316,8 +292,7 @@ public sealed partial class MainForm : Form
 				{
 					card03Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card03Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk21 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card03Label5.ForeColor = renk21;
+					card03Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card03Label5.Text = card03Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card03Label5.Text.Length > 90)
 					{
@@ -328,8 +303,7 @@ public sealed partial class MainForm : Form
 				{
 					card03Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card03Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk22 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card03Label2.ForeColor = renk22;
+					card03Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card03Label2.Text = card03Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card03Label2.Text.Length > 90)
 					{
@@ -340,8 +314,7 @@ public sealed partial class MainForm : Form
 				{
 					card03Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card03Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk23 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card03Label1.ForeColor = renk23;
+					card03Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card03Label1.Text = card03Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card03Label1.Text.Length > 90)
 					{
@@ -352,8 +325,7 @@ public sealed partial class MainForm : Form
 				{
 					card02Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card02Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk24 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card02Label6.ForeColor = renk24;
+					card02Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card02Label6.Text = card02Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card02Label6.Text.Length > 90)
 					{
@@ -364,8 +336,7 @@ public sealed partial class MainForm : Form
 				{
 					card02Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card02Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk25 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card02Label5.ForeColor = renk25;
+					card02Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card02Label5.Text = card02Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card02Label5.Text.Length > 90)
 					{
@@ -376,8 +347,7 @@ public sealed partial class MainForm : Form
 				{
 					card02Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card02Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk26 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card02Label2.ForeColor = renk26;
+					card02Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card02Label2.Text = card02Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card02Label2.Text.Length > 90)
 					{
@@ -388,8 +358,7 @@ public sealed partial class MainForm : Form
 				{
 					card02Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card02Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk27 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card02Label1.ForeColor = renk27;
+					card02Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card02Label1.Text = card02Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card02Label1.Text.Length > 90)
 					{
@@ -400,8 +369,7 @@ public sealed partial class MainForm : Form
 				{
 					card14Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card14Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk28 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card14Label6.ForeColor = renk28;
+					card14Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card14Label6.Text = card14Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card14Label6.Text.Length > 90)
 					{
@@ -412,8 +380,7 @@ public sealed partial class MainForm : Form
 				{
 					card14Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card14Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk29 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card14Label5.ForeColor = renk29;
+					card14Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card14Label5.Text = card14Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card14Label5.Text.Length > 90)
 					{
@@ -424,8 +391,7 @@ public sealed partial class MainForm : Form
 				{
 					card14Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card14Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk30 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card14Label2.ForeColor = renk30;
+					card14Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card14Label2.Text = card14Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card14Label2.Text.Length > 90)
 					{
@@ -436,8 +402,7 @@ public sealed partial class MainForm : Form
 				{
 					card14Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card14Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk31 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card14Label1.ForeColor = renk31;
+					card14Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card14Label1.Text = card14Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card14Label1.Text.Length > 90)
 					{
@@ -448,8 +413,7 @@ public sealed partial class MainForm : Form
 				{
 					card13Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card13Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk32 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card13Label6.ForeColor = renk32;
+					card13Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card13Label6.Text = card13Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card13Label6.Text.Length > 90)
 					{
@@ -460,8 +424,7 @@ public sealed partial class MainForm : Form
 				{
 					card13Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card13Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk33 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card13Label5.ForeColor = renk33;
+					card13Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card13Label5.Text = card13Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card13Label5.Text.Length > 90)
 					{
@@ -472,8 +435,7 @@ public sealed partial class MainForm : Form
 				{
 					card13Label2.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card13Label2.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk34 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card13Label2.ForeColor = renk34;
+					card13Label2.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card13Label2.Text = card13Label2.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card13Label2.Text.Length > 90)
 					{
@@ -484,8 +446,7 @@ public sealed partial class MainForm : Form
 				{
 					card13Label1.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card13Label1.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk35 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card13Label1.ForeColor = renk35;
+					card13Label1.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card13Label1.Text = card13Label1.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card13Label1.Text.Length > 90)
 					{
@@ -496,8 +457,7 @@ public sealed partial class MainForm : Form
 				{
 					card12Label6.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card12Label6.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk36 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card12Label6.ForeColor = renk36;
+					card12Label6.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card12Label6.Text = card12Label6.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card12Label6.Text.Length > 90)
 					{
@@ -508,8 +468,7 @@ public sealed partial class MainForm : Form
 				{
 					card12Label5.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					card12Label5.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk37 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					card12Label5.ForeColor = renk37;
+					card12Label5.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					card12Label5.Text = card12Label5.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (card12Label5.Text.Length > 90)
 					{
@@ -523,8 +482,7 @@ public sealed partial class MainForm : Form
 				{
 					FirstEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					FirstEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk38 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					FirstEntryLabel.ForeColor = renk38;
+					FirstEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					FirstEntryLabel.Text = FirstEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (FirstEntryLabel.Text.Length > 90)
 					{
@@ -535,8 +493,7 @@ public sealed partial class MainForm : Form
 				{
 					SecondEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					SecondEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk39 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					SecondEntryLabel.ForeColor = renk39;
+					SecondEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					SecondEntryLabel.Text = SecondEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (SecondEntryLabel.Text.Length > 90)
 					{
@@ -547,8 +504,7 @@ public sealed partial class MainForm : Form
 				{
 					ThirdEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					ThirdEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk40 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					ThirdEntryLabel.ForeColor = renk40;
+					ThirdEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					ThirdEntryLabel.Text = ThirdEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (ThirdEntryLabel.Text.Length > 90)
 					{
@@ -559,8 +515,7 @@ public sealed partial class MainForm : Form
 				{
 					FourthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					FourthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk41 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					FourthEntryLabel.ForeColor = renk41;
+					FourthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					FourthEntryLabel.Text = FourthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (FourthEntryLabel.Text.Length > 90)
 					{
@@ -571,8 +526,7 @@ public sealed partial class MainForm : Form
 				{
 					FifthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					FifthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk42 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					FifthEntryLabel.ForeColor = renk42;
+					FifthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					FifthEntryLabel.Text = FifthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (FifthEntryLabel.Text.Length > 90)
 					{
@@ -583,8 +537,7 @@ public sealed partial class MainForm : Form
 				{
 					SixthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					SixthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk43 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					SixthEntryLabel.ForeColor = renk43;
+					SixthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					SixthEntryLabel.Text = SixthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (SixthEntryLabel.Text.Length > 90)
 					{
@@ -595,8 +548,7 @@ public sealed partial class MainForm : Form
 				{
 					SeventhEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					SeventhEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk44 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					SeventhEntryLabel.ForeColor = renk44;
+					SeventhEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					SeventhEntryLabel.Text = SeventhEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (SeventhEntryLabel.Text.Length > 90)
 					{
@@ -607,8 +559,7 @@ public sealed partial class MainForm : Form
 				{
 					EighthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					EighthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk45 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					EighthEntryLabel.ForeColor = renk45;
+					EighthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					EighthEntryLabel.Text = EighthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (EighthEntryLabel.Text.Length > 90)
 					{
@@ -619,8 +570,7 @@ public sealed partial class MainForm : Form
 				{
 					NinthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					NinthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk46 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					NinthEntryLabel.ForeColor = renk46;
+					NinthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					NinthEntryLabel.Text = NinthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (NinthEntryLabel.Text.Length > 90)
 					{
@@ -631,8 +581,7 @@ public sealed partial class MainForm : Form
 				{
 					TenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					TenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk47 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					TenthEntryLabel.ForeColor = renk47;
+					TenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					TenthEntryLabel.Text = TenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (TenthEntryLabel.Text.Length > 90)
 					{
@@ -643,8 +592,7 @@ public sealed partial class MainForm : Form
 				{
 					EleventhEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					EleventhEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk48 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					EleventhEntryLabel.ForeColor = renk48;
+					EleventhEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					EleventhEntryLabel.Text = EleventhEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (EleventhEntryLabel.Text.Length > 90)
 					{
@@ -655,8 +603,7 @@ public sealed partial class MainForm : Form
 				{
 					TwelfthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					TwelfthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk49 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					TwelfthEntryLabel.ForeColor = renk49;
+					TwelfthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					TwelfthEntryLabel.Text = TwelfthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (TwelfthEntryLabel.Text.Length > 90)
 					{
@@ -667,8 +614,7 @@ public sealed partial class MainForm : Form
 				{
 					ThirteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					ThirteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk50 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					ThirteenthEntryLabel.ForeColor = renk50;
+					ThirteenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					ThirteenthEntryLabel.Text = ThirteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (ThirteenthEntryLabel.Text.Length > 90)
 					{
@@ -679,8 +625,7 @@ public sealed partial class MainForm : Form
 				{
 					FourteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					FourteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk51 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					FourteenthEntryLabel.ForeColor = renk51;
+					FourteenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					FourteenthEntryLabel.Text = FourteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (FourteenthEntryLabel.Text.Length > 90)
 					{
@@ -691,8 +636,7 @@ public sealed partial class MainForm : Form
 				{
 					FifteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					FifteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk52 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					FifteenthEntryLabel.ForeColor = renk52;
+					FifteenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					FifteenthEntryLabel.Text = FifteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (FifteenthEntryLabel.Text.Length > 90)
 					{
@@ -703,8 +647,7 @@ public sealed partial class MainForm : Form
 				{
 					SixteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					SixteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk53 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					SixteenthEntryLabel.ForeColor = renk53;
+					SixteenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					SixteenthEntryLabel.Text = SixteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (SixteenthEntryLabel.Text.Length > 90)
 					{
@@ -715,8 +658,7 @@ public sealed partial class MainForm : Form
 				{
 					SeventeenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					SeventeenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk54 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					SeventeenthEntryLabel.ForeColor = renk54;
+					SeventeenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					SeventeenthEntryLabel.Text = SeventeenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (SeventeenthEntryLabel.Text.Length > 90)
 					{
@@ -727,8 +669,7 @@ public sealed partial class MainForm : Form
 				{
 					EighteenthEntryLabel.Text = RD[StringTable.hb(2011256948)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256925)].ToString() + StringTable.hb(2011256931) + RD[StringTable.hb(2011256907)].ToString();
 					EighteenthEntryLabel.Tag = RD[StringTable.hb(2011256890)].ToString();
-					renk55 = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
-					EighteenthEntryLabel.ForeColor = renk55;
+					EighteenthEntryLabel.ForeColor = ColorTranslator.FromHtml(StringTable.hb(2011256883) + RD[StringTable.hb(2011256875)].ToString());
 					EighteenthEntryLabel.Text = EighteenthEntryLabel.Text.Replace(StringTable.hb(2011256858), StringTable.hb(2011257600));
 					if (EighteenthEntryLabel.Text.Length > 90)
 					{
