@@ -324,8 +324,7 @@ public sealed class EntryForm : Form
             oleDbCommand.Parameters[StringTable.hb(2011242102)].Value = this.categoryComboBox.SelectedValue.ToString();
             oleDbCommand.Parameters.Add(StringTable.hb(2011240695), OleDbType.VarChar);
             oleDbCommand.Parameters[StringTable.hb(2011240695)].Value = this.noteTextBox.Text;
-            System.DateTime dateTime = default(System.DateTime);
-            dateTime = System.Convert.ToDateTime(EntryForm.EntryDate);
+            System.DateTime dateTime = System.Convert.ToDateTime(EntryForm.EntryDate);
             oleDbCommand.Parameters.Add(StringTable.hb(2011242086), OleDbType.VarChar);
             oleDbCommand.Parameters[StringTable.hb(2011242086)].Value = dateTime.ToShortDateString();
             oleDbCommand.Parameters.Add(StringTable.hb(2011242058), OleDbType.VarChar);
@@ -396,8 +395,8 @@ public sealed class EntryForm : Form
         {
             SetupForm.EntryId = this.GetIdByReference(EntryForm.ReferenceCode);
             SetupForm.na = StringTable.hb(2011264137);
-            SetupForm anyPresentation = new SetupForm();
-            anyPresentation.Show();
+            SetupForm form = new SetupForm();
+            form.Show();
         }
         catch (System.Exception ex)
         {
@@ -428,8 +427,8 @@ public sealed class EntryForm : Form
         {
             SetupForm.EntryId = EntryForm.EntryTag;
             SetupForm.na = StringTable.hb(2011264137);
-            SetupForm anyPresentation = new SetupForm();
-            anyPresentation.Show();
+            SetupForm form = new SetupForm();
+            form.Show();
         }
         catch (System.Exception ex)
         {

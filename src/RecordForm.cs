@@ -54,17 +54,17 @@ public sealed class RecordForm : Form
         {
             OleDbConnection baglanti = new OleDbConnection(ConnectionFactory.ConnectionString());
 
-            string updateSorgusu = string.Empty;
+            string aramaSorgusu = string.Empty;
             if (txtSearch.Text == StringTable.hb(2011265340))
             {
-                updateSorgusu = StringTable.hb(2011265326);
+                aramaSorgusu = StringTable.hb(2011265326);
             }
             else
             {
-                updateSorgusu = StringTable.hb(2011265477) + txtSearch.Text.Replace("'", "''") + StringTable.hb(2011265106);
+                aramaSorgusu = StringTable.hb(2011265477) + txtSearch.Text.Replace("'", "''") + StringTable.hb(2011265106);
             }
 
-            OleDbDataAdapter hastaIDNobilgiCekme = new OleDbDataAdapter(updateSorgusu, baglanti);
+            OleDbDataAdapter hastaIDNobilgiCekme = new OleDbDataAdapter(aramaSorgusu, baglanti);
 
             DataSet DS = new DataSet();
             hastaIDNobilgiCekme.Fill(DS, StringTable.hb(2011265064));
