@@ -1,7 +1,8 @@
 using System;
 
 /// <summary>
-/// Program geneli paylaşılan değerler. SQL cümlelerinin ve sütun adlarının gizli parçalarıdır; değerleri bu kodda yoktur.
+/// Program geneli paylaşılan değerler. SQL cümlelerinin ve sütun adlarının gizli parçalarıdır;
+/// değerleri bu kodda yoktur.
 /// </summary>
 public static class AppState
 {
